@@ -132,7 +132,7 @@ namespace WindowsFormsApplication1
              {
                  // The test is on the code only. A slot with a NO_CMD code counts as free even if
                  // its value or option are set.
-                 if (fTabOfCommands[i-1].code == (byte)evCommandValue.NO_CMD)
+                 if (fTabOfCommands[i-1].code == (byte)TypesOfCmdCode.EMPTY_VALUE_BYTE)
                  {
                      fTabOfCommands[i-1].code = aCmdStruct.code;
                      fTabOfCommands[i-1].value = aCmdStruct.value;
@@ -152,7 +152,7 @@ namespace WindowsFormsApplication1
             int result = 0;
             for (int i = 1; i <= fTabOfCommands.LongLength; i++)
             {
-                if (fTabOfCommands[i-1].code != (byte)evCommandValue.NO_CMD)
+                if (fTabOfCommands[i-1].code != (byte)TypesOfCmdCode.EMPTY_VALUE_BYTE)
                 {
                     result++;
                 }
@@ -168,9 +168,9 @@ namespace WindowsFormsApplication1
             bool res = false;
             if (aIndex <= fTabOfCommands.LongLength - 1)
             {
-                fTabOfCommands[aIndex].code = (byte)evCommandValue.NO_CMD;
-                fTabOfCommands[aIndex].value = (ushort)evValueParameterNone.NO_VALUE;
-                fTabOfCommands[aIndex].option = (byte)evOptionParameterNone.NO_OPTION;
+                fTabOfCommands[aIndex].code = (byte)TypesOfCmdCode.EMPTY_VALUE_BYTE;
+                fTabOfCommands[aIndex].value = (ushort)TypesOfCmdValue.EMPTY_VALUE_USHORT;
+                fTabOfCommands[aIndex].option = (byte)TypesOfCmdOption.EMPTY_VALUE_BYTE;
                 res = true;
             }
             return res;
@@ -183,9 +183,9 @@ namespace WindowsFormsApplication1
          {
              for (int i = 1; i <= fTabOfCommands.LongLength; i++)
              {
-                 fTabOfCommands[i-1].code = (byte)evCommandValue.NO_CMD;
-                 fTabOfCommands[i-1].value = (ushort)evValueParameterNone.NO_VALUE;
-                 fTabOfCommands[i-1].option = (byte)evOptionParameterNone.NO_OPTION;
+                 fTabOfCommands[i-1].code = (byte)TypesOfCmdCode.EMPTY_VALUE_BYTE;
+                 fTabOfCommands[i-1].value = (ushort)TypesOfCmdValue.EMPTY_VALUE_USHORT;
+                 fTabOfCommands[i-1].option = (byte)TypesOfCmdOption.EMPTY_VALUE_BYTE;
              }
          }
 
