@@ -1,5 +1,4 @@
 using System.Globalization;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
@@ -9,11 +8,6 @@ namespace Scheduler20.Tests
 {
     public class LanguageTests
     {
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
         [Fact]
         public void EditTypicalDayBoxShowsFrenchTextsUnderFrenchCulture()
         {
@@ -23,12 +17,12 @@ namespace Scheduler20.Tests
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("fr-FR");
                 using (var box = new EditTypicalDayBox())
                 {
-                    Assert.Equal("Annuler", Field<Button>(box, "CancelButton").Text);
+                    Assert.Equal("Annuler", Reflect.Get<Button>(box, "CancelButton").Text);
                 }
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
                 using (var box = new EditTypicalDayBox())
                 {
-                    Assert.Equal("Cancel", Field<Button>(box, "CancelButton").Text);
+                    Assert.Equal("Cancel", Reflect.Get<Button>(box, "CancelButton").Text);
                 }
             }
             finally
