@@ -138,7 +138,7 @@ namespace WindowsFormsApplication1
             CustomCalendar _CCalendar;
             // Every day label of every calendar gets the drop handler, so a drop records an undo
             // step.
-            foreach (Control _Control in customMultiCalendar1.tableLayoutPanel2.Controls)
+            foreach (Control _Control in customMultiCalendar1.tableLayoutPanelCalendars.Controls)
             {
                 if (_Control is CustomCalendar)
                 {
@@ -2428,12 +2428,12 @@ namespace WindowsFormsApplication1
 
         private void previousYearsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            customMultiCalendar1.toolStripButton1_Click(sender, e);
+            customMultiCalendar1.toolStripButtonPreviousYear_Click(sender, e);
         }
 
         private void nextYearsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            customMultiCalendar1.toolStripButton1_Click(sender, e);
+            customMultiCalendar1.toolStripButtonNextYear_Click(sender, e);
         }
 
         /// <summary>
