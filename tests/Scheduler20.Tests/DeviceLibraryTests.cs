@@ -12,7 +12,7 @@ namespace Scheduler20.Tests
         static ListOfAllMyMusicPlayerCmdClass Load(string aFile, ref string aRef, ref Scheduler_Output_File_Type aType)
         {
             DataSet lSet = new DataSet();
-            using (XmlReader lReader = XmlReader.Create(Path.Combine(Path.GetDirectoryName(typeof(DeviceLibraryTests).Assembly.Location), "Devices", aFile)))
+            using (XmlReader lReader = XmlReader.Create(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Devices", aFile)))
                 lSet.ReadXml(lReader);
             DeviceFileLib_XMLReader lLib = new DeviceFileLib_XMLReader();
             ListOfAllMyMusicPlayerCmdClass lCmds = new ListOfAllMyMusicPlayerCmdClass();
