@@ -84,6 +84,7 @@ namespace WindowsFormsApplication1
         {
             LinkListOfAllCmd = aListOfAllCmd;
             customCmdViewControl1.SetCmdFormat(aListOfAllCmd);
+            dayView1.SetCmdFormat(aListOfAllCmd);
         }
 
         /// <summary>
@@ -143,7 +144,7 @@ namespace WindowsFormsApplication1
             customCmdViewControl1.SetSelectedMyMusicEvent(InternalSelectedEvent);
         }
 
-        Color ReturnMostContrastedColor(Color aColor)
+        internal static Color ReturnMostContrastedColor(Color aColor)
         {
             // The average channel of near-white colours is 250 or more, and those get black text.
             // Everything else gets white.
@@ -185,7 +186,7 @@ namespace WindowsFormsApplication1
         /// Moves each channel aPercent of the way towards the grey average. Example: (200,100,0) at
         /// 50% averages to 100 and gives (150,100,50).
         /// </summary>
-        Color ReturnGrayerColor(Color aColor, int aPercent)
+        internal static Color ReturnGrayerColor(Color aColor, int aPercent)
         {
             int iTemp = (aColor.R + aColor.G + aColor.B) / 3;
             int Rr = iTemp; int Vg = iTemp; int Bb = iTemp;
@@ -195,7 +196,7 @@ namespace WindowsFormsApplication1
             return Color.FromArgb(aColor.A, (byte)Rr, (byte)Vg, (byte)Bb);
         }
 
-        Color ReturnLighterColor(Color aColor, int aPercent)
+        internal static Color ReturnLighterColor(Color aColor, int aPercent)
         {
             // Blends towards white. Example: a channel of 100 at 50% gives 155 / 2 + 100 = 177.
             int Rr = (255 - aColor.R) * aPercent / 100 + aColor.R;
@@ -204,7 +205,7 @@ namespace WindowsFormsApplication1
             return Color.FromArgb(aColor.A, (byte)Rr, (byte)Vg, (byte)Bb);
         }
 
-        Color ReturnDarkerColor(Color aColor, int aPercent)
+        internal static Color ReturnDarkerColor(Color aColor, int aPercent)
         {
             // Scales towards black. Example: a channel of 200 at 25% gives 150.
             int Rr = aColor.R - (aColor.R * aPercent / 100);

@@ -9,7 +9,7 @@ namespace Scheduler20.Tests
     public class DeviceLibraryTests
     {
         // Reads a shipped library from the Devices folder the way MainForm.OpenXMLDeviceLib does.
-        static ListOfAllMyMusicPlayerCmdClass Load(string aFile, ref string aRef, ref Scheduler_Output_File_Type aType)
+        internal static ListOfAllMyMusicPlayerCmdClass Load(string aFile, ref string aRef, ref Scheduler_Output_File_Type aType)
         {
             DataSet lSet = new DataSet();
             using (XmlReader lReader = XmlReader.Create(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Devices", aFile)))
