@@ -186,12 +186,17 @@ namespace Scheduler20.Tests
         {
             TypicalDayClass work, rest;
             var cal = NewCalendar(out work, out rest);
+            object doubleClicked = null;
+            cal.SetMyMonthCalendar_DoubleClick((s, e) => doubleClicked = ((Label)s).Tag);
             cal.toolStripButtonNextYear_Click(null, EventArgs.Empty);
             Assert.Equal(2025, cal.StartCalendar.Year);
             cal.toolStripButtonPreviousYear_Click(null, EventArgs.Empty);
             cal.toolStripButtonPreviousYear_Click(null, EventArgs.Empty);
             Assert.Equal(2023, cal.StartCalendar.Year);
             Assert.Equal(new DateTime(2023, 12, 31), Month(cal, 12).tableLayoutPanel2.Controls.Cast<Label>().Last(l => l.Tag != null).Tag);
+            // The day Labels stay when the year changes, so the handler they were given still runs.
+            Reflect.Call(Day(cal, new DateTime(2023, 7, 14)), "OnDoubleClick", EventArgs.Empty);
+            Assert.Equal(new DateTime(2023, 7, 14), doubleClicked);
 
             cal.SelectYear_Click(new ToolStripMenuItem { Tag = cal.MaxYear }, EventArgs.Empty);
             Assert.False(cal.toolStripButtonNextYear.Enabled);
