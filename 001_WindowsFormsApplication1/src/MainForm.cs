@@ -1247,19 +1247,19 @@ namespace WindowsFormsApplication1
             switch (UISelectedLanguage)
             {
                 case (UILanguages.ENGLISH):
-                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoValue.English);
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRefPlus.ENGLISH);
                     break;
                 case (UILanguages.FRENCH):
-                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoValue.French);
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRefPlus.FRENCH);
                     break;
                 case (UILanguages.GERMAN):
-                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoValue.German);
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRefPlus.DEUTCH);
                     break;
                 case (UILanguages.ITALIAN):
-                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoValue.Italian);
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRefPlus.ITALIAN);
                     break;
                 case (UILanguages.SPANISH):
-                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoValue.Spanish);
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRefPlus.SPANISH);
                     break;
                 default:
                     // The default follows the current culture of the system.
