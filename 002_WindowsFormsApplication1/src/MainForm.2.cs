@@ -609,7 +609,7 @@ namespace WindowsFormsApplication1
 
             //custom calendar
             customMultiCalendar1.SetUILanguage(UISelectedLanguage);
-            customDailyScheduler1.SetUILanguage(UISelectedLanguage);
+            customDailyScheduler1.SetUILanguage();
             customTypicalDayList1.SetUILanguage();
 
             this.Refresh();

@@ -270,7 +270,7 @@ namespace WindowsFormsApplication1
                 if (customDailyScheduler1.MyTypicalDay != null)
                 {
                     toolStripButtonHTML.Enabled = true;
-                    if (customDailyScheduler1.MyTypicalDay.Events.Count < customDailyScheduler1.NumMaxOfEventByDay)
+                    if (customDailyScheduler1.MyTypicalDay.Events.Count < CustomDailyScheduler.NumMaxOfEventByDay)
                         toolStripButtonAddEvent.Enabled = true;
                     else toolStripButtonAddEvent.Enabled = false;
                     if (customDailyScheduler1.InternalSelectedEvent != null)
@@ -428,7 +428,7 @@ namespace WindowsFormsApplication1
 
                         // !!! marqueur de lecture
                         string lStringRead = this.ReadStringInByteTabAtOffset(ref lByteIndex, 8, lBinaryFile);
-                        if (lStringRead.IndexOf(this.SchedulerFileMarkerTM3) != -1 )
+                        if (lStringRead.IndexOf(SchedulerFileMarkerTM3) != -1 )
                         {
                             if (lStringRead.IndexOf("1.00") != -1)
                             {
@@ -470,7 +470,7 @@ namespace WindowsFormsApplication1
 
                         // !!! marqueur de lecture
                         string lStringRead = this.ReadStringInByteTabAtOffset(ref lByteIndex, 8, lBinaryFile);
-                        if (lStringRead.IndexOf(this.SchedulerFileMarkerTM2Plus) != -1)
+                        if (lStringRead.IndexOf(SchedulerFileMarkerTM2Plus) != -1)
                         {
                             if (lStringRead.IndexOf("1.00") != -1)
                             {
@@ -538,7 +538,7 @@ namespace WindowsFormsApplication1
 
                         // marqueur de lecture
                         string lStringRead = this.ReadStringInByteTabAtOffset(ref lByteIndex, 8, lBinaryFile);
-                        if (lStringRead.IndexOf(this.SchedulerFileMarkerTM3) != -1) 
+                        if (lStringRead.IndexOf(SchedulerFileMarkerTM3) != -1) 
                         {
                             if (lStringRead.IndexOf("1.00") != -1)
                             {
@@ -572,7 +572,7 @@ namespace WindowsFormsApplication1
                                
                                 FreeInternalProjectData(ref MyProject);
                           
-                                lByteIndex = (uint)this.Project_HeaderSize;
+                                lByteIndex = (uint)Project_HeaderSize;
                                 uint lIndex = 4096;
 
                                 for (int i = 1; i <= lNumberOfZone; i++)
@@ -585,7 +585,7 @@ namespace WindowsFormsApplication1
                                     lComponentRed = lBinaryFile[lByteIndex++];
                                     lComponentGreen = lBinaryFile[lByteIndex++];
                                     lComponentBlue = lBinaryFile[lByteIndex++];
-                                    lZone.BackGroundColor = Color.FromArgb((int)this.TM3_Max_TypicalDay,lComponentRed,lComponentGreen,lComponentBlue);
+                                    lZone.BackGroundColor = Color.FromArgb((int)TM3_Max_TypicalDay,lComponentRed,lComponentGreen,lComponentBlue);
                                     lZone.Name = ReadStringInByteTabAtOffset(ref lByteIndex, 64, lBinaryFile);
                                     lZone.Comments = ReadStringInByteTabAtOffset(ref lByteIndex, 185, lBinaryFile);
 
@@ -604,7 +604,7 @@ namespace WindowsFormsApplication1
                                         lComponentRed = lBinaryFile[lIndex2++];
                                         lComponentGreen = lBinaryFile[lIndex2++];
                                         lComponentBlue = lBinaryFile[lIndex2++];
-                                        lTypicalDay.BackGroundColor = Color.FromArgb((int)this.TM3_Max_TypicalDay,lComponentRed, lComponentGreen, lComponentBlue);
+                                        lTypicalDay.BackGroundColor = Color.FromArgb((int)TM3_Max_TypicalDay,lComponentRed, lComponentGreen, lComponentBlue);
                                         lTypicalDay.Option = lBinaryFile[lIndex2++];
                                         lTypicalDay.Name = ReadStringInByteTabAtOffset(ref lIndex2, 64, lBinaryFile);
                                         lTypicalDay.Comments = ReadStringInByteTabAtOffset(ref lIndex2, 182, lBinaryFile);
@@ -616,7 +616,7 @@ namespace WindowsFormsApplication1
                                             MyMusicEventClass lEvent = lTypicalDay.Events[lTypicalDay.Events.Count - 1];
 
                                             lEvent.MinuteOfTheDay = ReadUShortAtOffest(ref lIndexOfEvent, lBinaryFile);
-                                            if (lBinaryFile[lIndexOfEvent] == this.TM3_Max_TypicalDay)
+                                            if (lBinaryFile[lIndexOfEvent] == TM3_Max_TypicalDay)
                                             {
                                                 lEvent.Prioritary = true;
                                            }
@@ -633,7 +633,7 @@ namespace WindowsFormsApplication1
                                              lComponentRed = lBinaryFile[lIndexOfEvent++];
                                              lComponentGreen = lBinaryFile[lIndexOfEvent++];
                                              lComponentBlue = lBinaryFile[lIndexOfEvent++];
-                                             lEvent.BackGroundColor = Color.FromArgb((int)this.TM3_Max_TypicalDay,lComponentRed, lComponentGreen, lComponentBlue);
+                                             lEvent.BackGroundColor = Color.FromArgb((int)TM3_Max_TypicalDay,lComponentRed, lComponentGreen, lComponentBlue);
                                              lEvent.Comments = ReadStringInByteTabAtOffset(ref lIndexOfEvent, 120, lBinaryFile);
                                         }
                                     }
@@ -645,7 +645,7 @@ namespace WindowsFormsApplication1
                                     for (int iDay = 1; iDay <= 36607; iDay++)
                                     {
                                         lPeriodFound = lBinaryFile[lIndex];
-                                        if (lPeriodFound != this.TM3_Max_TypicalDay && lPeriodFound<=lNumberOfTypicalDay)
+                                        if (lPeriodFound != TM3_Max_TypicalDay && lPeriodFound<=lNumberOfTypicalDay)
                                         {
                                             TypicalDayClass lTypicalDay = lZone.ListOfTypicalDays[lPeriodFound]; 
                                             DateTime lDate = new DateTime(2000,1,1);
@@ -681,7 +681,7 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                System.Diagnostics.Process.Start(this.IDALWebAdress);
+                System.Diagnostics.Process.Start(IDALWebAdress);
             }
             catch
             {
@@ -710,8 +710,8 @@ namespace WindowsFormsApplication1
         private void afficherLesPropriétésDévenementsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             if (customDailyScheduler1.toolStripButtonReduceProperties.Visible)
-                customDailyScheduler1.toolStripButtonReduce_Click(null, null);
-            else customDailyScheduler1.toolStripButtonEnlarge_Click(sender, e);
+                customDailyScheduler1.toolStripButton1_Click_1(null, null);
+            else customDailyScheduler1.toolStripButton2_Click_1(sender, e);
         }
 
         private void addNewEventToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -748,13 +748,13 @@ namespace WindowsFormsApplication1
         private void zoomToolStripMenuItemZoomMore_Click(object sender, System.EventArgs e)
         {
             toolStripButtonDayView_Click(sender, e);
-            customDailyScheduler1.toolStripButtonZoomMore_Click(sender, e);
+            customDailyScheduler1.toolStripButton1_Click(sender, e);
         }
 
         private void zoomToolStripMenuItemZoomLess_Click(object sender, System.EventArgs e)
         {
             toolStripButtonDayView_Click(sender, e);
-            customDailyScheduler1.toolStripButtonZoomLess_Click(sender, e);
+            customDailyScheduler1.toolStripButton2_Click(sender, e);
         }
     }
 }

@@ -426,8 +426,8 @@ namespace WindowsFormsApplication1
             EventDowntoolStripButton.Click += new EventHandler(eventDownToolStripMenuItem_Click);
             toolStripButtonHTML.Click += new EventHandler(ViewHTMLToolStripMenuItem_Click);
 
-            toolStripButtonZoomMore.Click += customDailyScheduler1.toolStripButtonZoomMore_Click;
-            toolStripButtonZoomLess.Click += customDailyScheduler1.toolStripButtonZoomLess_Click;
+            toolStripButtonZoomMore.Click += customDailyScheduler1.toolStripButton1_Click;
+            toolStripButtonZoomLess.Click += customDailyScheduler1.toolStripButton2_Click;
 
             // Without AllowDrop the day view never raises the drag events wired below.
             customDailyScheduler1.dayView1.AllowDrop = true;
@@ -549,13 +549,13 @@ namespace WindowsFormsApplication1
                     // The day view handler runs before the zoom. Both calls pass null event args,
                     // so neither may read e.
                     toolStripButtonDayView_Click(sender, null);
-                    customDailyScheduler1.toolStripButtonZoomMore_Click(sender, null);
+                    customDailyScheduler1.toolStripButton1_Click(sender, null);
                 }
 
                 if (e.KeyCode == Keys.Subtract)
                 {
                     toolStripButtonDayView_Click(sender, null);
-                    customDailyScheduler1.toolStripButtonZoomLess_Click(sender, null);
+                    customDailyScheduler1.toolStripButton2_Click(sender, null);
                 }
             }
 
