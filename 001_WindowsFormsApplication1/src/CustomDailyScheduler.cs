@@ -9,23 +9,28 @@ namespace WindowsFormsApplication1
 {
     public partial class CustomDailyScheduler : UserControl
     {
-        int ZoomFactorRef = 1;
+        public int ZoomFactorRef = 1;
         int ZoomCoef = 1;
         public int[] ZoomMainPeriodTab = { 10, 20, 30, 60, 120, 240, 480 };
         public TypicalDayClass MyTypicalDay = null;
         GraphicsPath GenericGraphPath = new GraphicsPath();
         GraphicsPath GenericGraphPathShadow = new GraphicsPath();
         ListOfAllMyMusicPlayerCmdClass LinkListOfAllCmd = null;
-        MyMusicEventClass InternalSelectedEvent = null;
+        public MyMusicEventClass InternalSelectedEvent = null;
         public Color GenericEventColor = Color.DodgerBlue;
         int PropertiesWidth = 0;
         const int MinutesInADay = 1440;
         const int ShadowOffsetX = 0;
         const int ShadowOffsetY = 4;
-        const int NumMaxOfEventByDay = 1440;
+        public const int NumMaxOfEventByDay = 1440;
         const string EmptyString = "";
         int aTopOffset = 0;
         int VerticalScrollValue = 0;
+
+        /// <summary>   Raised when the state of the control's interface changes. </summary>
+        public event MethodInvoker OnstateOfInterfaceChange;
+        /// <summary>   Set when the focus leaves the day view. </summary>
+        public bool IsLeaved = false;
 
         public CustomDailyScheduler()
         {
@@ -58,6 +63,12 @@ namespace WindowsFormsApplication1
             {
                 InternalSelectedEvent = dayView1.SelectedMyMusicEvent = value;
             }
+        }
+
+        public bool ShowToolMenu
+        {
+            get { return toolStrip1.Visible; }
+            set { toolStrip1.Visible = value; }
         }
 
         public void SetUILanguage()
@@ -309,7 +320,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        void SortEvent()
+        public void SortEvent()
         {
             // Previous/next navigation relies on list order, so every path that adds or moves an
             // event must re-sort.
@@ -418,7 +429,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        MyMusicEventClass LookForFirstExistingEventAt(int aTimeCode)
+        public MyMusicEventClass LookForFirstExistingEventAt(int aTimeCode)
         {
             MyMusicEventClass aLink = null;
             if (MyTypicalDay != null)
@@ -509,6 +520,8 @@ namespace WindowsFormsApplication1
                 toolStripButtonZoomMore.Enabled = true;
             else
                 toolStripButtonZoomMore.Enabled = false;
+            if (OnstateOfInterfaceChange != null)
+                OnstateOfInterfaceChange();
         }
 
         public void DeleteEvent_Click(object sender, EventArgs e)
@@ -737,6 +750,97 @@ namespace WindowsFormsApplication1
                 if (aTimeCode < 0 || aTimeCode > MinutesInADay)
                     aTimeCode = 0;
                 MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].MinuteOfTheDay = aTimeCode;
+            }
+        }
+
+        /// <summary>
+        /// Adds a copy of aMyMusicEvent at aTimeCode (an event dragged with Ctrl held) and keeps
+        /// the events in time order. The source event stays selected.
+        /// </summary>
+        public void CopyOnNewEvent(int aTimeCode, MyMusicEventClass aMyMusicEvent)
+        {
+            if (MyTypicalDay != null)
+            {
+                CreateACopyEventAt(aTimeCode, aMyMusicEvent);
+                SortEvent();
+                dayView1.Refresh();
+            }
+        }
+
+        /// <summary>
+        /// Opens the event box on a copy of aModelEvent (a pasted event), or of aMyMusicEvent, or on
+        /// a new event at aTimeCode. On OK the result is stored in aMyMusicEvent, or in a new event
+        /// when it is null; a different event at the chosen minute is replaced only when the user
+        /// confirms.
+        /// </summary>
+        public void EditOrCreateNewEvent(int aTimeCode, MyMusicEventClass aMyMusicEvent, MyMusicEventClass aModelEvent)
+        {
+            if (MyTypicalDay != null && LinkListOfAllCmd != null)
+            {
+                MyMusicEventClass model = (aModelEvent != null) ? aModelEvent : aMyMusicEvent;
+                MyMusicEventClass newEvent = new MyMusicEventClass();
+                if (aTimeCode < 0 || aTimeCode > MinutesInADay)
+                    aTimeCode = 0;
+                newEvent.MinuteOfTheDay = aTimeCode;
+                newEvent.BackGroundColor = GenericEventColor;
+                newEvent.Comments = EmptyString;
+                newEvent.Option = 255;
+                if (model != null)
+                {
+                    newEvent.MinuteOfTheDay = model.MinuteOfTheDay;
+                    newEvent.Prioritary = model.Prioritary;
+                    newEvent.BackGroundColor = model.BackGroundColor;
+                    newEvent.Comments = model.Comments;
+                    newEvent.Option = model.Option;
+                    newEvent.ClearAllCmd();
+                    foreach (CommandStruct cmdx in model.GetCommandArray)
+                        newEvent.AddCmd(cmdx);
+                }
+                AddEventBox aBox = new AddEventBox(newEvent, LinkListOfAllCmd);
+                if (aBox.ShowDialog(this) == DialogResult.OK)
+                {
+                    MyMusicEventClass conflictingEvent = LookForFirstExistingEventAt(aBox.LinkedMyMusicEvent.MinuteOfTheDay);
+                    if (conflictingEvent == null || conflictingEvent == aMyMusicEvent
+                        || MessageBox.Show(AppText.StringDailyList01, AssemblyTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    {
+                        if (conflictingEvent != null && conflictingEvent != aMyMusicEvent)
+                            MyTypicalDay.Events.Remove(conflictingEvent);
+                        if (aMyMusicEvent == null)
+                        {
+                            aMyMusicEvent = new MyMusicEventClass();
+                            MyTypicalDay.Events.Add(aMyMusicEvent);
+                        }
+                        aMyMusicEvent.MinuteOfTheDay = aBox.LinkedMyMusicEvent.MinuteOfTheDay;
+                        aMyMusicEvent.Prioritary = aBox.LinkedMyMusicEvent.Prioritary;
+                        aMyMusicEvent.Option = aBox.LinkedMyMusicEvent.Option;
+                        aMyMusicEvent.BackGroundColor = aBox.LinkedMyMusicEvent.BackGroundColor;
+                        aMyMusicEvent.Comments = aBox.textBoxComments.Text;
+                        aMyMusicEvent.ClearAllCmd();
+                        foreach (CommandStruct cmdx in aBox.LinkedMyMusicEvent.GetCommandArray)
+                            aMyMusicEvent.AddCmd(cmdx);
+                        InternalSelectedEvent = dayView1.SelectedMyMusicEvent = aMyMusicEvent;
+                        DrawMyMusicEventProperties(InternalSelectedEvent);
+                        customCmdViewControl1.SetSelectedMyMusicEvent(InternalSelectedEvent);
+                        SortEvent();
+                        dayView1.Refresh();
+                        ShowCenterEventX(InternalSelectedEvent);
+                    }
+                    else
+                        SetLastScrollPosA();
+                }
+                else
+                    SetLastScrollPosA();
+                aBox.Dispose();
+            }
+        }
+
+        /// <summary>   Gives the focus back to the day view when it has left it. </summary>
+        public void dayView1_setFocus()
+        {
+            if (IsLeaved)
+            {
+                IsLeaved = false;
+                dayView1.Focus();
             }
         }
 

@@ -32,6 +32,9 @@ namespace WindowsFormsApplication1
         /// </summary>
         public TypicalDayClass SelectedTypcialDay = null;
 
+        /// <summary>   Raised when the state of the control's interface changes. </summary>
+        public event MethodInvoker OnstateOfInterfaceChange;
+
         ClassZone MyLinkedZone = null;  // la zone dont on affiche les dates des journées-types
         DateTime MyStartCalendar = new DateTime(DateTime.Now.Year, 1, 1);
         bool ShiftKeyPressed = false;
@@ -64,6 +67,12 @@ namespace WindowsFormsApplication1
         public DateTime StartCalendar
         {
             get { return MyStartCalendar; }
+        }
+
+        public bool ShowToolMenu
+        {
+            get { return toolStrip1.Visible; }
+            set { toolStrip1.Visible = value; }
         }
 
         public void SetUILanguage(UILanguages aLanguage)
@@ -225,6 +234,8 @@ namespace WindowsFormsApplication1
             toolStripButtonRepeat.Enabled = true;
             toolStripButtonDeleteTypcialDay.Enabled = (ListOfSelectedDates.Count > 0);
             ShowSelectedDateNumber();
+            if (OnstateOfInterfaceChange != null)
+                OnstateOfInterfaceChange();
         }
 
         public void ShowSelectedDateNumber()

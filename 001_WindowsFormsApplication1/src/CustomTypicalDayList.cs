@@ -23,6 +23,9 @@ namespace WindowsFormsApplication1
         public ListOfAllMyMusicPlayerCmdClass LinkListOfAllCmd = null;
         ushort MaxTypicalDayValue = 0;
 
+        /// <summary>   Raised when the state of the control's interface changes. </summary>
+        public event MethodInvoker OnstateOfInterfaceChange;
+
         public CustomTypicalDayList()
         {
             InitializeComponent();
@@ -323,6 +326,87 @@ namespace WindowsFormsApplication1
                 toolStripButtonAddTypicalDay.Enabled = false;
                 toolStripButtonAddInMultiCalendar.Enabled = false;
                 toolStripButtonEdit.Enabled = false;
+            }
+            if (OnstateOfInterfaceChange != null)
+                OnstateOfInterfaceChange();
+        }
+
+        /// <summary>
+        /// Creates a typical day as a copy of aModelTypicalDay (a pasted one, which is given away):
+        /// the edit box opens on the model's name, colour and comments, and on OK, with a name that
+        /// is neither empty nor taken, they are stored with the model's events in aTypicalDay, or in
+        /// a new typical day added to the list when it is null. The model's dates are not taken,
+        /// since a date holds only one typical day.
+        /// </summary>
+        public void CreateNewTypicalDay(TypicalDayClass aTypicalDay, TypicalDayClass aModelTypicalDay)
+        {
+            if (ListOfTypicalDays != null && aModelTypicalDay != null && (aTypicalDay != null || ListOfTypicalDays.Count < TypicalDayMax))
+            {
+                EditTypicalDayBox LocalEditTypicalDayBox = new EditTypicalDayBox();
+                LocalEditTypicalDayBox.Text = AppText.StringEditTypicalDayBox01;
+                LocalEditTypicalDayBox.textBoxName.Text = aModelTypicalDay.Name;
+                LocalEditTypicalDayBox.textBoxComments.Text = aModelTypicalDay.Comments;
+                LocalEditTypicalDayBox.buttonCouleur.BackColor = aModelTypicalDay.BackGroundColor;
+                AffectInterfaceRegardingDeviceLib(LocalEditTypicalDayBox);
+                if (LocalEditTypicalDayBox.ShowDialog(this) == DialogResult.OK)
+                {
+                    string NewName = LocalEditTypicalDayBox.textBoxName.Text.Trim();
+                    bool NameAlreadyExists = false;
+                    foreach (TypicalDayClass LocalTypicalDay in ListOfTypicalDays)
+                    {
+                        if (LocalTypicalDay.Name == NewName && aTypicalDay != LocalTypicalDay) NameAlreadyExists = true;
+                    }
+                    if (NewName == "")
+                        MessageBox.Show(AppText.StringTypicalDayList06 + " " + AppText.StringTypicalDayList08, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    else if (NameAlreadyExists)
+                        MessageBox.Show(AppText.StringTypicalDayList06 + " " + AppText.StringTypicalDayList07, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    else
+                    {
+                        if (aTypicalDay == null)
+                        {
+                            aTypicalDay = new TypicalDayClass();
+                            ListOfTypicalDays.Add(aTypicalDay);
+                        }
+                        aTypicalDay.Name = NewName;
+                        aTypicalDay.BackGroundColor = LocalEditTypicalDayBox.buttonCouleur.BackColor;
+                        aTypicalDay.Comments = LocalEditTypicalDayBox.textBoxComments.Text;
+                        aTypicalDay.Option = aModelTypicalDay.Option;
+                        aTypicalDay.Events.Clear();
+                        aTypicalDay.Events.AddRange(aModelTypicalDay.Events);
+                        AutoSetListZoneSize();
+                        SelectedTypicalDay = aTypicalDay;
+                        this.Refresh();
+                        if (MyCustomDailyScheduler != null) MyCustomDailyScheduler.SetMyTypicalDay(SelectedTypicalDay);
+                        DrawTypicalDayProperties(SelectedTypicalDay);
+                    }
+                }
+                LocalEditTypicalDayBox.Dispose();
+                AffectStateOfInterface();
+                if (MyCustomDailyScheduler != null) MyCustomDailyScheduler.AffectStateOfInterface();
+            }
+        }
+
+        /// <summary>
+        /// Selects the typical day before (UP) or after (DOWN) the selected one, wrapping around at
+        /// either end as the events do; with no selection it starts at the first one.
+        /// </summary>
+        public void SelectPreviousOrNextTypicalDay(ScrollSens aScrollSens)
+        {
+            if (ListOfTypicalDays != null && ListOfTypicalDays.Count > 0)
+            {
+                int index = ListOfTypicalDays.IndexOf(SelectedTypicalDay);
+                if (index < 0)
+                    index = 0;
+                else if (aScrollSens == ScrollSens.DOWN)
+                    index = (index + 1) % ListOfTypicalDays.Count;
+                else
+                    index = (index + ListOfTypicalDays.Count - 1) % ListOfTypicalDays.Count;
+                SelectedTypicalDay = ListOfTypicalDays[index];
+                this.Refresh();
+                if (MyCustomDailyScheduler != null) MyCustomDailyScheduler.SetMyTypicalDay(SelectedTypicalDay);
+                DrawTypicalDayProperties(SelectedTypicalDay);
+                AffectStateOfInterface();
+                if (MyCustomDailyScheduler != null) MyCustomDailyScheduler.AffectStateOfInterface();
             }
         }
 

@@ -763,7 +763,7 @@ namespace WindowsFormsApplication1
         {
             if (this.MyProject != null)
             {
-                if (this.customDailyScheduler1.SelectedEvent != null)
+                if (this.customDailyScheduler1.SelectedEvent != null && this.tabControl1.SelectedTab == this.tabPageEvents)
                 {
                     Clipboard.SetData(ClipBoardType.EVENT.ToString(), Serialize(this.customDailyScheduler1.SelectedEvent));
                     AffectStateOfInterface();
