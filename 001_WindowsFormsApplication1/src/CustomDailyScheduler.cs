@@ -834,6 +834,17 @@ namespace WindowsFormsApplication1
             }
         }
 
+        /// <summary>
+        /// Redraws the day view and the properties of the selected event: under Mono, a control's
+        /// Refresh does not reach the day view, which lies two panels down.
+        /// </summary>
+        public override void Refresh()
+        {
+            base.Refresh();
+            dayView1.Refresh();
+            DrawMyMusicEventProperties(InternalSelectedEvent);
+        }
+
         /// <summary>   Gives the focus back to the day view when it has left it. </summary>
         public void dayView1_setFocus()
         {

@@ -387,6 +387,16 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
+        /// Redraws the list too: under Mono, a control's Refresh does not reach ListZone, which lies
+        /// inside panel1.
+        /// </summary>
+        public override void Refresh()
+        {
+            base.Refresh();
+            ListZone.Refresh();
+        }
+
+        /// <summary>
         /// Selects the typical day before (UP) or after (DOWN) the selected one, wrapping around at
         /// either end as the events do; with no selection it starts at the first one.
         /// </summary>

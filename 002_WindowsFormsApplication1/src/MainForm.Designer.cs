@@ -441,7 +441,7 @@ namespace WindowsFormsApplication1
             this.toolStripDropDownButtonDates.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripDropDownButtonDates.Name = "toolStripDropDownButtonDates";
             this.toolStripDropDownButtonDates.Size = new System.Drawing.Size(44, 22);
-            this.toolStripDropDownButtonDates.Text = "2000";
+            this.toolStripDropDownButtonDates.Text = "";
             // 
             // toolStripButtonNextYear
             // 
