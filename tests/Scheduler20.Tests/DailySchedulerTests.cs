@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
 using Xunit;
+using static Scheduler20.Tests.MainFormDriver;
 
 namespace Scheduler20.Tests
 {
@@ -25,28 +26,6 @@ namespace Scheduler20.Tests
             }
             lScheduler.SetMyTypicalDay(lDay);
             return lScheduler;
-        }
-
-        // Acts on the dialog T once the modal loop showing it goes idle, as a user would.
-        static void WhenShown<T>(Action<T> aAction) where T : Form
-        {
-            EventHandler lIdle = null;
-            lIdle = (s, e) =>
-            {
-                foreach (Form lForm in Application.OpenForms)
-                    if (lForm is T && lForm.Visible)
-                    {
-                        Application.Idle -= lIdle;
-                        aAction((T)lForm);
-                        return;
-                    }
-            };
-            Application.Idle += lIdle;
-        }
-
-        static void Ok(Form aBox)
-        {
-            Reflect.Get<Button>(aBox, "OkButton").PerformClick();
         }
 
         [Fact]
