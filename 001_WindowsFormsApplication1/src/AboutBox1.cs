@@ -19,7 +19,7 @@ namespace WindowsFormsApplication1
             {
                 Title = System.IO.Path.GetFileNameWithoutExtension(ThisAssembly.CodeBase);
             }
-            this.Text = AppText.StringMainMenuHelp02 + " " + Title;
+            this.Text = AppText.StringMainMenuHelp02.Replace("&", "") + " " + Title;
             labelProductName.Text = ReadAttribute<AssemblyProductAttribute>(ThisAssembly, a => a.Product);
             labelVersion.Text = String.Format(AppText.StringAboutBox01, ThisAssembly.GetName().Version.ToString());
             labelCopyright.Text = ReadAttribute<AssemblyCopyrightAttribute>(ThisAssembly, a => a.Copyright);

@@ -480,6 +480,7 @@ namespace WindowsFormsApplication1
                 panelColor.BackColor = aMyMusicEvent.BackGroundColor;
                 labelCommentsList.Text = aMyMusicEvent.Comments;
             }
+            customCmdViewControl1.SetSelectedMyMusicEvent(aMyMusicEvent);
         }
 
         public void AffectStateOfInterface()
