@@ -171,6 +171,11 @@ namespace Scheduler20.Tests
             Assert.Single(Project(lForm).ListOfZone[0].ListOfTypicalDays[0].Events);
             Assert.False(Enabled(lForm, "RedoStripButton"));
             Assert.Equal(AppText.StringMainMenuEdit02 + " (" + AppText.StringUndoRedo05 + ")", UndoText(lForm));
+            // Undone, the deleted event is selected again, its commands shown in the properties panel.
+            Click(lForm, "UndoStripButton");
+            MyMusicEventClass lEvent = Scheduler(lForm).SelectedEvent;
+            Assert.Equal(600, lEvent.MinuteOfTheDay);
+            Assert.Same(lEvent, Reflect.Get<MyMusicEventClass>(Reflect.Get<CustomCmdViewControl>(Scheduler(lForm), "customCmdViewControl1"), "LinkedMyMusicEvent"));
             Close(lForm);
         }
 
@@ -221,7 +226,7 @@ namespace Scheduler20.Tests
                 string lTitle = null;
                 WhenShown<AboutBox1>(aBox => { lTitle = aBox.Text; Reflect.Get<Button>(aBox, "okButton").PerformClick(); });
                 Click(lForm, "aProposDeToolStripMenuItem2");
-                Assert.Equal(AppText.StringMainMenuHelp02 + " Scheduler 2.0", lTitle);
+                Assert.Equal("About Scheduler 2.0", lTitle);
                 // No browser or mail program here: the failed launch is ignored.
                 Click(lForm, "iDALHomePageToolStripMenuItem");
                 Click(lForm, "contactTechnicalSupportToolStripMenuItem");
