@@ -327,7 +327,7 @@ namespace WindowsFormsApplication1
             MyTypicalDay.Events.Sort(CompareEventsByTimeCode);
         }
 
-        void AddNewEventToTypicalDay(int aTimeCode)
+        void AddNewEventToTypicalDay(int aTimeCode, MyMusicEventClass aModelEvent = null)
         {
             if (MyTypicalDay != null)
             {
@@ -343,18 +343,19 @@ namespace WindowsFormsApplication1
                 newEvent.BackGroundColor = GenericEventColor;
                 newEvent.Comments = EmptyString;
                 newEvent.Option = 255;
-                // Editing an existing event works on a copy, so a cancelled dialog leaves the
-                // stored event untouched.
-                if (existingEvent != null)
+                // Editing an existing event (or a pasted model) works on a copy, so a cancelled
+                // dialog leaves the stored event untouched.
+                MyMusicEventClass modelEvent = (aModelEvent != null) ? aModelEvent : existingEvent;
+                if (modelEvent != null)
                 {
                     CommandStruct cmd;
-                    newEvent.MinuteOfTheDay = existingEvent.MinuteOfTheDay;
-                    newEvent.Prioritary = existingEvent.Prioritary;
-                    newEvent.BackGroundColor = existingEvent.BackGroundColor;
-                    newEvent.Comments = existingEvent.Comments;
-                    newEvent.Option = existingEvent.Option;
+                    newEvent.MinuteOfTheDay = modelEvent.MinuteOfTheDay;
+                    newEvent.Prioritary = modelEvent.Prioritary;
+                    newEvent.BackGroundColor = modelEvent.BackGroundColor;
+                    newEvent.Comments = modelEvent.Comments;
+                    newEvent.Option = modelEvent.Option;
                     newEvent.ClearAllCmd();
-                    foreach (CommandStruct cmdx in existingEvent.GetCommandArray)
+                    foreach (CommandStruct cmdx in modelEvent.GetCommandArray)
                     {
                         cmd = cmdx;
                         newEvent.AddCmd(cmd);
@@ -769,70 +770,13 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Opens the event box on a copy of aModelEvent (a pasted event), or of aMyMusicEvent, or on
-        /// a new event at aTimeCode. On OK the result is stored in aMyMusicEvent, or in a new event
-        /// when it is null; a different event at the chosen minute is replaced only when the user
-        /// confirms.
+        /// Opens the event box on a copy of aModelEvent (a pasted event) when it is given, else of
+        /// aMyMusicEvent; on OK the result is stored in aMyMusicEvent, or in a new event when it is
+        /// null (then at aTimeCode when no model gives the minute).
         /// </summary>
         public void EditOrCreateNewEvent(int aTimeCode, MyMusicEventClass aMyMusicEvent, MyMusicEventClass aModelEvent)
         {
-            if (MyTypicalDay != null && LinkListOfAllCmd != null)
-            {
-                MyMusicEventClass model = (aModelEvent != null) ? aModelEvent : aMyMusicEvent;
-                MyMusicEventClass newEvent = new MyMusicEventClass();
-                if (aTimeCode < 0 || aTimeCode > MinutesInADay)
-                    aTimeCode = 0;
-                newEvent.MinuteOfTheDay = aTimeCode;
-                newEvent.BackGroundColor = GenericEventColor;
-                newEvent.Comments = EmptyString;
-                newEvent.Option = 255;
-                if (model != null)
-                {
-                    newEvent.MinuteOfTheDay = model.MinuteOfTheDay;
-                    newEvent.Prioritary = model.Prioritary;
-                    newEvent.BackGroundColor = model.BackGroundColor;
-                    newEvent.Comments = model.Comments;
-                    newEvent.Option = model.Option;
-                    newEvent.ClearAllCmd();
-                    foreach (CommandStruct cmdx in model.GetCommandArray)
-                        newEvent.AddCmd(cmdx);
-                }
-                AddEventBox aBox = new AddEventBox(newEvent, LinkListOfAllCmd);
-                if (aBox.ShowDialog(this) == DialogResult.OK)
-                {
-                    MyMusicEventClass conflictingEvent = LookForFirstExistingEventAt(aBox.LinkedMyMusicEvent.MinuteOfTheDay);
-                    if (conflictingEvent == null || conflictingEvent == aMyMusicEvent
-                        || MessageBox.Show(AppText.StringDailyList01, AssemblyTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                    {
-                        if (conflictingEvent != null && conflictingEvent != aMyMusicEvent)
-                            MyTypicalDay.Events.Remove(conflictingEvent);
-                        if (aMyMusicEvent == null)
-                        {
-                            aMyMusicEvent = new MyMusicEventClass();
-                            MyTypicalDay.Events.Add(aMyMusicEvent);
-                        }
-                        aMyMusicEvent.MinuteOfTheDay = aBox.LinkedMyMusicEvent.MinuteOfTheDay;
-                        aMyMusicEvent.Prioritary = aBox.LinkedMyMusicEvent.Prioritary;
-                        aMyMusicEvent.Option = aBox.LinkedMyMusicEvent.Option;
-                        aMyMusicEvent.BackGroundColor = aBox.LinkedMyMusicEvent.BackGroundColor;
-                        aMyMusicEvent.Comments = aBox.textBoxComments.Text;
-                        aMyMusicEvent.ClearAllCmd();
-                        foreach (CommandStruct cmdx in aBox.LinkedMyMusicEvent.GetCommandArray)
-                            aMyMusicEvent.AddCmd(cmdx);
-                        InternalSelectedEvent = dayView1.SelectedMyMusicEvent = aMyMusicEvent;
-                        DrawMyMusicEventProperties(InternalSelectedEvent);
-                        customCmdViewControl1.SetSelectedMyMusicEvent(InternalSelectedEvent);
-                        SortEvent();
-                        dayView1.Refresh();
-                        ShowCenterEventX(InternalSelectedEvent);
-                    }
-                    else
-                        SetLastScrollPosA();
-                }
-                else
-                    SetLastScrollPosA();
-                aBox.Dispose();
-            }
+            AddNewEventToTypicalDay((aMyMusicEvent != null) ? aMyMusicEvent.MinuteOfTheDay : ((LookForFirstExistingEventAt(aTimeCode) == null) ? aTimeCode : -1), aModelEvent);
         }
 
         /// <summary>

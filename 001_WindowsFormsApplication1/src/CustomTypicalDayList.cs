@@ -224,7 +224,8 @@ namespace WindowsFormsApplication1
 
         /// <param name="aTypicalDay"> On fournit un paramètre à null pour insérer une nouvelle journée-type.
         /// Sinon on obtient une journée-type déjà existante et on renvoie ses pramètres dans la boîte d'édition.</param>
-        private void EditATypicalDay(TypicalDayClass aTypicalDay)
+        /// <param name="aModelTypicalDay">Given, the box opens on its name, colour and comments, and its events are taken.</param>
+        private void EditATypicalDay(TypicalDayClass aTypicalDay, TypicalDayClass aModelTypicalDay = null)
         {
             EditTypicalDayBox LocalEditTypicalDayBox = new EditTypicalDayBox();
             if (aTypicalDay == null)
@@ -240,6 +241,12 @@ namespace WindowsFormsApplication1
                 LocalEditTypicalDayBox.textBoxName.Text = aTypicalDay.Name;
                 LocalEditTypicalDayBox.textBoxComments.Text = aTypicalDay.Comments;
                 LocalEditTypicalDayBox.buttonCouleur.BackColor = aTypicalDay.BackGroundColor;
+            }
+            if (aModelTypicalDay != null)
+            {
+                LocalEditTypicalDayBox.textBoxName.Text = aModelTypicalDay.Name;
+                LocalEditTypicalDayBox.textBoxComments.Text = aModelTypicalDay.Comments;
+                LocalEditTypicalDayBox.buttonCouleur.BackColor = aModelTypicalDay.BackGroundColor;
             }
 
             AffectInterfaceRegardingDeviceLib(LocalEditTypicalDayBox);
@@ -272,6 +279,12 @@ namespace WindowsFormsApplication1
                         aTypicalDay.Name = NewName;
                         aTypicalDay.BackGroundColor = LocalEditTypicalDayBox.buttonCouleur.BackColor;
                         aTypicalDay.Comments = LocalEditTypicalDayBox.textBoxComments.Text;
+                        if (aModelTypicalDay != null)
+                        {
+                            aTypicalDay.Option = aModelTypicalDay.Option;
+                            aTypicalDay.Events.Clear();
+                            aTypicalDay.Events.AddRange(aModelTypicalDay.Events);
+                        }
                         // The height is recomputed before Refresh so a newly added row falls
                         // inside the visible ListZone.
                         AutoSetListZoneSize();
@@ -332,58 +345,15 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Creates a typical day as a copy of aModelTypicalDay (a pasted one, which is given away):
-        /// the edit box opens on the model's name, colour and comments, and on OK, with a name that
-        /// is neither empty nor taken, they are stored with the model's events in aTypicalDay, or in
-        /// a new typical day added to the list when it is null. The model's dates are not taken,
-        /// since a date holds only one typical day.
+        /// Creates a typical day as a copy of aModelTypicalDay (a pasted one, which is given away),
+        /// or makes aTypicalDay one when it is given: the edit box opens on the model, and on OK
+        /// the model's events go with it. The model's dates are not taken, since a date holds only
+        /// one typical day.
         /// </summary>
         public void CreateNewTypicalDay(TypicalDayClass aTypicalDay, TypicalDayClass aModelTypicalDay)
         {
             if (ListOfTypicalDays != null && aModelTypicalDay != null && (aTypicalDay != null || ListOfTypicalDays.Count < TypicalDayMax))
-            {
-                EditTypicalDayBox LocalEditTypicalDayBox = new EditTypicalDayBox();
-                LocalEditTypicalDayBox.Text = AppText.StringEditTypicalDayBox01;
-                LocalEditTypicalDayBox.textBoxName.Text = aModelTypicalDay.Name;
-                LocalEditTypicalDayBox.textBoxComments.Text = aModelTypicalDay.Comments;
-                LocalEditTypicalDayBox.buttonCouleur.BackColor = aModelTypicalDay.BackGroundColor;
-                AffectInterfaceRegardingDeviceLib(LocalEditTypicalDayBox);
-                if (LocalEditTypicalDayBox.ShowDialog(this) == DialogResult.OK)
-                {
-                    string NewName = LocalEditTypicalDayBox.textBoxName.Text.Trim();
-                    bool NameAlreadyExists = false;
-                    foreach (TypicalDayClass LocalTypicalDay in ListOfTypicalDays)
-                    {
-                        if (LocalTypicalDay.Name == NewName && aTypicalDay != LocalTypicalDay) NameAlreadyExists = true;
-                    }
-                    if (NewName == "")
-                        MessageBox.Show(AppText.StringTypicalDayList06 + " " + AppText.StringTypicalDayList08, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    else if (NameAlreadyExists)
-                        MessageBox.Show(AppText.StringTypicalDayList06 + " " + AppText.StringTypicalDayList07, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    else
-                    {
-                        if (aTypicalDay == null)
-                        {
-                            aTypicalDay = new TypicalDayClass();
-                            ListOfTypicalDays.Add(aTypicalDay);
-                        }
-                        aTypicalDay.Name = NewName;
-                        aTypicalDay.BackGroundColor = LocalEditTypicalDayBox.buttonCouleur.BackColor;
-                        aTypicalDay.Comments = LocalEditTypicalDayBox.textBoxComments.Text;
-                        aTypicalDay.Option = aModelTypicalDay.Option;
-                        aTypicalDay.Events.Clear();
-                        aTypicalDay.Events.AddRange(aModelTypicalDay.Events);
-                        AutoSetListZoneSize();
-                        SelectedTypicalDay = aTypicalDay;
-                        this.Refresh();
-                        if (MyCustomDailyScheduler != null) MyCustomDailyScheduler.SetMyTypicalDay(SelectedTypicalDay);
-                        DrawTypicalDayProperties(SelectedTypicalDay);
-                    }
-                }
-                LocalEditTypicalDayBox.Dispose();
-                AffectStateOfInterface();
-                if (MyCustomDailyScheduler != null) MyCustomDailyScheduler.AffectStateOfInterface();
-            }
+                EditATypicalDay(aTypicalDay, aModelTypicalDay);
         }
 
         /// <summary>
