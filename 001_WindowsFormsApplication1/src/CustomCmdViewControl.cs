@@ -342,6 +342,16 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
+        /// Redraws the list too: under Mono, a control's Refresh does not reach ListZone, which lies
+        /// inside panelListZone.
+        /// </summary>
+        public override void Refresh()
+        {
+            base.Refresh();
+            ListZone.Refresh();
+        }
+
+        /// <summary>
         /// The scroll is set both before and after Refresh because the maximum can change once the
         /// resized list has been laid out.
         /// </summary>

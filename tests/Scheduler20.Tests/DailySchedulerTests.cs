@@ -235,6 +235,31 @@ namespace Scheduler20.Tests
         }
 
         [Fact]
+        public void TheCommandListAndItsTitlesAreRedrawnForAnotherEventAndALanguage()
+        {
+            CustomDailyScheduler lScheduler = NewScheduler(600, 720);
+            CustomCmdViewControl lCommands = Reflect.Get<CustomCmdViewControl>(lScheduler, "customCmdViewControl1");
+            using (Form lHost = new Form())
+            {
+                lHost.Controls.Add(lScheduler);
+                lHost.Show();
+                lScheduler.SelectPreviousOrNextEvent(ScrollSens.DOWN);
+                Application.DoEvents();
+                int lListPaints = 0, lTitlePaints = 0;
+                Reflect.Get<Panel>(lCommands, "ListZone").Paint += (s, e) => lListPaints++;
+                lCommands.panelTitle.Paint += (s, e) => lTitlePaints++;
+                // The next event has as many commands: the list keeps its size but not its rows.
+                lScheduler.SelectPreviousOrNextEvent(ScrollSens.DOWN);
+                Application.DoEvents();
+                Assert.True(lListPaints > 0);
+                lTitlePaints = 0;
+                lScheduler.SetUILanguage();
+                Application.DoEvents();
+                Assert.True(lTitlePaints > 0);
+            }
+        }
+
+        [Fact]
         public void TheDayViewDrawsEachEventAtItsMinuteInItsColour()
         {
             CustomDailyScheduler lScheduler = NewScheduler(720);
