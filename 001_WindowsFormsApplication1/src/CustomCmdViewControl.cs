@@ -317,10 +317,11 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// A new brush is made so list text follows the control's ForeColor.
+        /// A new brush is made so list text follows the control's ForeColor; the old one is disposed.
         /// </summary>
         private void CustomCmdViewControl_ForeColorChanged(object sender, EventArgs e)
         {
+            ListTextColorBrush.Dispose();
             ListTextColorBrush = new SolidBrush(this.ForeColor);
         }
 

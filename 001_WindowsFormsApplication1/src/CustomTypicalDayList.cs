@@ -95,6 +95,8 @@ namespace WindowsFormsApplication1
                     // selected; the template object itself is the drag payload, so the drop target
                     // receives the same instance held in the list.
                     DragDropEffects dropEffect = ListZone.DoDragDrop(SelectedTypicalDay, DragDropEffects.Copy | DragDropEffects.Move | DragDropEffects.Link | DragDropEffects.Scroll);
+                    // The drag loop takes the mouse-up, so the comments are shown here instead.
+                    DrawTypicalDayProperties(SelectedTypicalDay);
                 }
             }
         }
@@ -111,7 +113,8 @@ namespace WindowsFormsApplication1
                     // The colour swatch is a square SelectHeight wide at x=1, so names are drawn
                     // from SelectHeight + 1 and the selection bar starts at SelectHeight + 2,
                     // leaving the swatch visible.
-                    LocalGraphicObj.FillRectangle(new SolidBrush(LocalTypicalDay.BackGroundColor), 1, i, SelectHeight, SelectHeight);
+                    using (Brush LocalBrushTypicalDay = new SolidBrush(LocalTypicalDay.BackGroundColor))
+                        LocalGraphicObj.FillRectangle(LocalBrushTypicalDay, 1, i, SelectHeight, SelectHeight);
                 
                     // On distingue l'élément choisi
                     if (LocalTypicalDay == SelectedTypicalDay)
@@ -183,12 +186,12 @@ namespace WindowsFormsApplication1
 
         void ListZone_DragDrop(object sender, DragEventArgs e)
         {
-            TitleLabel.Text = "...";
+            TitleLabel.Text = AppText.StringTypicalDayList01;
         }
 
         void ListZone_DragLeave(object sender, EventArgs e)
         {
-            TitleLabel.Text = "...";
+            TitleLabel.Text = AppText.StringTypicalDayList01;
         }
 
         void ListZone_DragOver(object sender, DragEventArgs e)
@@ -451,8 +454,8 @@ namespace WindowsFormsApplication1
 
         void ListZone_MouseUp(object sender, MouseEventArgs e)
         {
-            // The comments are updated on mouse-up, not in MouseDown, because a drag started by
-            // MouseMove would otherwise come before them.
+            // The comments are updated on mouse-up, not in MouseDown. When MouseMove starts a drag,
+            // the drag loop takes the mouse-up and ListDragSource_MouseMove updates them instead.
             DrawTypicalDayProperties(SelectedTypicalDay);
         }
 

@@ -927,8 +927,8 @@ namespace WindowsFormsApplication1
                         ProjectOffset += TypicalDay_DataSize;
                     }
 
-                    ProjectOffset = ProjectOffset + Zone_DataSize + (uint)(item.ListOfTypicalDays.Count * TypicalDay_DataSize);
-                    // for each TypicalDay
+                    // The typical-day loop has already moved ProjectOffset past this zone's data
+                    // area and typical-day blocks; only its events remain to be passed.
                     foreach(TypicalDayClass Tday in item.ListOfTypicalDays)
                     {
                         ProjectOffset += (uint)(Tday.Events.Count * Event_DataSize);  // 256

@@ -147,11 +147,22 @@ namespace WindowsFormsApplication1
               // DTDs are refused and external resources are not resolved while the file is read.
               lXmlSettings.DtdProcessing = DtdProcessing.Prohibit;
               lXmlSettings.XmlResolver = null;
-              using(XmlReader lXmlReader = XmlReader.Create(aDeviceLibFileName, lXmlSettings))
+              // The same DataSet is reused for every file: Clear and Reset drop the rows and schema
+              // of the file read before, so each file is checked on its own header.
+              DeviceXMLdataSet.Clear();
+              DeviceXMLdataSet.Reset();
+              try
                   {
-                  // The same DataSet is reused for every file, so tables from files read earlier
-                  // remain in it when later files are read.
-                  DeviceXMLdataSet.ReadXml(lXmlReader);
+                  using(XmlReader lXmlReader = XmlReader.Create(aDeviceLibFileName, lXmlSettings))
+                      {
+                      DeviceXMLdataSet.ReadXml(lXmlReader);
+                      }
+                  }
+              catch(XmlException)
+                  {
+                  // A file that is not well-formed XML leaves no tables, so it is refused below as
+                  // an incompatible file.
+                  DeviceXMLdataSet.Reset();
                   }
       
               System.Data.DataTableCollection xTables = DeviceXMLdataSet.Tables;

@@ -336,11 +336,9 @@ namespace WindowsFormsApplication1
                         SFStartCommand = SFStartCommand + (uint)(TD.Events.Count * 256);
                         SFStartTmp = SFStartTmp + 256;
                     }
-                    // This moves past this zone's data area, typical day records and event
-                    // records, so the next zone's header points to the bytes the size loop
-                    // reserved for that zone.
-                    SFStartTmp = SFStartTmp + Zone_DataSize + (uint)(z.ListOfTypicalDays.Count * 256);
-
+                    // The typical day loop has already moved past this zone's data area and typical
+                    // day records; this moves past its event records, so the next zone's header
+                    // points to the bytes the size loop reserved for that zone.
                     foreach (TypicalDayClass TD in z.ListOfTypicalDays)
                     {
                         SFStartTmp = SFStartTmp + (uint)(TD.Events.Count * 256);

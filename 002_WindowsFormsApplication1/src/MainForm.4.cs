@@ -219,9 +219,40 @@ namespace WindowsFormsApplication1
             using (MemoryStream memStream = new MemoryStream(Convert.FromBase64String(SerializationString)))
             {
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                objectToSerialize = formatter.Deserialize(memStream);
+                // The clipboard may hold another program's data under the same format name: only
+                // the project's own classes are rebuilt, and anything else reads as null.
+                formatter.Binder = new ProjectTypesBinder();
+                try
+                {
+                    objectToSerialize = formatter.Deserialize(memStream);
+                }
+                catch (System.Runtime.Serialization.SerializationException)
+                {
+                }
             }
             return objectToSerialize;
+        }
+
+        /// <summary>
+        /// Lets the formatter build only the classes of this program and the framework types they
+        /// hold (List, DateTime, Color); any other type is refused.
+        /// </summary>
+        private sealed class ProjectTypesBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type lType = Type.GetType(typeName + ", " + assemblyName);
+                if (!IsProjectType(lType)) throw new System.Runtime.Serialization.SerializationException(typeName);
+                return lType;
+            }
+
+            private static bool IsProjectType(Type aType)
+            {
+                if (aType == null) return false;
+                if (aType.IsArray) return IsProjectType(aType.GetElementType());
+                if (aType.IsGenericType) return aType.GetGenericTypeDefinition() == typeof(List<>) && IsProjectType(aType.GetGenericArguments()[0]);
+                return aType.Assembly == typeof(MainForm).Assembly || aType == typeof(DateTime) || aType == typeof(Color);
+            }
         }
 
         private void CopyClassProjectToAnOther(ClassProject SourceProject, ref ClassProject DestProject)

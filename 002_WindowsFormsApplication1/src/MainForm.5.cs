@@ -229,8 +229,8 @@ namespace WindowsFormsApplication1 {
                     string SrceDir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), HTMLModelFileName);
 
                     if (File.Exists(SrceDir)) {
-                        using (StreamWriter Output = File.CreateText(FileToWrite)) {
-                            StreamReader File2Read = File.OpenText(SrceDir);
+                        using (StreamWriter Output = File.CreateText(FileToWrite))
+                        using (StreamReader File2Read = File.OpenText(SrceDir)) {
                             int i;
                             for (i = 1; i <= 6; i++) Output.WriteLine(File2Read.ReadLine());
                             File2Read.ReadLine(); // Inutile

@@ -41,10 +41,12 @@ namespace Scheduler20.Tests
             return lTexts;
         }
 
-        // A shown MainForm with a project on aLibrary saved to aFile by the Save button.
-        static MainForm SavedProject(string aLibrary, string aFile)
+        // A shown MainForm with a project on aLibrary, and aZone if given, saved to aFile by the
+        // Save button.
+        static MainForm SavedProject(string aLibrary, string aFile, ClassZone aZone = null)
         {
             MainForm lForm = NewProject(aLibrary);
+            if (aZone != null) Project(lForm).ListOfZone.Add(aZone);
             File.WriteAllText(aFile, "");
             Reflect.Set(lForm, "ProjectFilePath", aFile);
             Click(lForm, "SavetoolStripButton");
@@ -88,6 +90,21 @@ namespace Scheduler20.Tests
             Assert.Equal(lExpected2 + "recent: " + lTm2 + " | " + lTm3 + "\n" + lExpected3, Start());
         }
 
+        [Fact]
+        public void AProjectOfTwoZonesSavesAsTm3AndReopensWhole()
+        {
+            ClassZone lHall = new ClassZone { Name = "Hall" };
+            TypicalDayClass lC = new TypicalDayClass { Name = "C" };
+            lC.Events.Add(NewEvent(720, 0x02, 0, "noon"));
+            lC.ListOfDates.Add(DateOfB);
+            lHall.ListOfTypicalDays.Add(lC);
+            string lFile = Temp("Zones.tm3");
+            MainForm lForm = SavedProject("MusicPlayerT3.xml", lFile, lHall);
+            string lExpected = Summary(Project(lForm));
+            Close(lForm);
+            Assert.Equal(lExpected, Start(lFile));
+        }
+
         const string SchedulerFileMarkerAndVersion = MainForm.SchedulerFileMarker + MainForm.SchedulerFileVersion;
 
         [Fact]
@@ -122,6 +139,26 @@ namespace Scheduler20.Tests
         public void NewProjectTakesTheChosenLibraryAndItsProperties()
         {
             Assert.Equal("Shop\ndevice MPT2----1.0-----Music Player T2 TM2\n! " + AppText.StringProjectFileSaveMsg01 + "\n", Start("new"));
+        }
+
+        [Fact]
+        public void TheDeviceBoxChecksEachLibraryOnItsOwnAndRefusesABrokenOne()
+        {
+            SelectDeviceBox lBox = new SelectDeviceBox(MainForm.DeviceLibFileMarker, MainForm.DeviceLibFileVersion);
+            string lOther = Temp("Device.xml");
+            OpenFileError lResult = OpenFileError.NO_ERROR;
+            // A library of no version is refused, and a good one read after it is still taken.
+            File.WriteAllText(lOther, "<DeviceLibrary><FileHeader ID=\"DLIB\" /><DeviceHeader Product=\"MPZ\" Name=\"Z\" /></DeviceLibrary>");
+            Assert.Equal(new[] { lOther + " : " + AppText.StringDeviceFileErrorMsg01 }, Messages(() => lResult = lBox.OpenXMLDeviceLibHeader(lOther, new HeaderDeviceLibClass())));
+            Assert.Equal(OpenFileError.ERROR_VERSION, lResult);
+            HeaderDeviceLibClass lHeader = new HeaderDeviceLibClass();
+            Assert.Empty(Messages(() => lResult = lBox.OpenXMLDeviceLibHeader(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Devices", "MusicPlayerT3.xml"), lHeader)));
+            Assert.Equal("Music Player T3", lHeader.DeviceName);
+            // A file cut short is refused as an incompatible one.
+            File.WriteAllText(lOther, "<DeviceLibrary><FileHeader ID=\"DLIB\" Version=\"1.00\" />");
+            Assert.Equal(new[] { lOther + " : " + AppText.StringDeviceFileErrorMsg02 }, Messages(() => lResult = lBox.OpenXMLDeviceLibHeader(lOther, new HeaderDeviceLibClass())));
+            Assert.Equal(OpenFileError.ERROR_NO_COMPATIBLE_FILE, lResult);
+            lBox.Dispose();
         }
 
         [Fact]

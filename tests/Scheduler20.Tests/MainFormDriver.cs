@@ -98,12 +98,13 @@ namespace Scheduler20.Tests
 
         internal static void Ok(Form aBox) { Reflect.Get<Button>(aBox, "OkButton").PerformClick(); }
 
-        // What both file formats keep of a project: its name, then each typical day's name, colour
-        // and dates, and each event's minute, first command and comments.
+        // What both file formats keep of a project: its name, then each zone's typical days, with
+        // their name, colour and dates, and each event's minute, first command and comments.
         internal static string Summary(ClassProject aProject)
         {
             StringBuilder lText = new StringBuilder(aProject.Name + "\n");
-            foreach (TypicalDayClass lDay in aProject.ListOfZone[0].ListOfTypicalDays)
+            foreach (ClassZone lZone in aProject.ListOfZone)
+            foreach (TypicalDayClass lDay in lZone.ListOfTypicalDays)
             {
                 lText.AppendFormat("{0} {1:X6}", lDay.Name, lDay.BackGroundColor.ToArgb() & 0xFFFFFF);
                 foreach (DateTime lDate in lDay.ListOfDates) lText.Append(" " + lDate.ToString("yyyy-MM-dd"));

@@ -107,6 +107,23 @@ namespace Scheduler23.Tests
         }
 
         [Fact]
+        public void AnotherProgramsDataUnderTheEventFormatIsNeitherOfferedNorPasted()
+        {
+            MainForm lForm = NewProject("MusicPlayerT3.xml");
+            using (MemoryStream lStream = new MemoryStream())
+            {
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(lStream, new System.Collections.ArrayList { "x" });
+                Clipboard.SetData(ClipBoardType.EVENT.ToString(), Convert.ToBase64String(lStream.ToArray()));
+            }
+            lForm.AffectStateOfInterface();
+            Assert.False(Enabled(lForm, "toolStripButtonPaste"));
+            Reflect.Call(lForm, "PasteDataFromClipboard");
+            Assert.Equal(2, Scheduler(lForm).MyTypicalDay.Events.Count);
+            Clipboard.Clear();
+            Close(lForm);
+        }
+
+        [Fact]
         public void CopyAndPasteATypicalDayMakesANamedCopyWithoutItsDatesAndCutTakesItsDates()
         {
             MainForm lForm = NewProject("MusicPlayerT3.xml");
@@ -247,21 +264,47 @@ namespace Scheduler23.Tests
             // Devices folder and the HTML model, and writes the HTML view of typical day A.
             string lHtml = Path.Combine(Path.GetTempPath(), "tmp.HTML");
             File.Delete(lHtml);
-            ProcessStartInfo lStart = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Scheduler23.Tests.exe") + "\" \"" + lFile + "\"");
-            lStart.UseShellExecute = false;
-            lStart.RedirectStandardOutput = true;
-            using (Process lProcess = Process.Start(lStart))
-            {
-                string lOutput = lProcess.StandardOutput.ReadToEnd();
-                Assert.True(lProcess.WaitForExit(60000));
-                Assert.Equal(lExpected, lOutput.Replace("\r", ""));
-            }
+            Assert.Equal(lExpected, Start(lFile));
             string lPage = File.ReadAllText(lHtml);
             Assert.Contains("Shop", lPage);
             Assert.Contains("2 " + AppText.StringHMLT01, lPage);
             Assert.Contains(" ▪ Play ▫ Track 7", lPage);
             Assert.Contains("open", lPage);
             Assert.True(File.Exists(Path.Combine(Path.GetTempPath(), "style.css")));
+        }
+
+        [Fact]
+        public void AProjectOfTwoZonesSavesAsTm3AndReopensWhole()
+        {
+            MainForm lForm = NewProject("MusicPlayerT3.xml");
+            ClassZone lHall = new ClassZone { Name = "Hall" };
+            TypicalDayClass lC = new TypicalDayClass { Name = "C" };
+            lC.Events.Add(NewEvent(720, 0x02, 0, "noon"));
+            lC.ListOfDates.Add(DateOfB);
+            lHall.ListOfTypicalDays.Add(lC);
+            Project(lForm).ListOfZone.Add(lHall);
+            string lFile = Path.Combine(Path.GetTempPath(), "Scheduler23Tests.tm3");
+            File.WriteAllText(lFile, "");
+            Reflect.Set(lForm, "ProjectFilePath", lFile);
+            Click(lForm, "SavetoolStripButton");
+            string lExpected = Summary(Project(lForm));
+            Close(lForm);
+            Assert.Equal(lExpected, Start(lFile));
+        }
+
+        // The program starts on aFile in another process (Program below), whose executable sits
+        // beside the Devices folder and the HTML model; returns what it wrote.
+        static string Start(string aFile)
+        {
+            ProcessStartInfo lStart = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Scheduler23.Tests.exe") + "\" \"" + aFile + "\"");
+            lStart.UseShellExecute = false;
+            lStart.RedirectStandardOutput = true;
+            using (Process lProcess = Process.Start(lStart))
+            {
+                string lOutput = lProcess.StandardOutput.ReadToEnd();
+                Assert.True(lProcess.WaitForExit(60000));
+                return lOutput.Replace("\r", "");
+            }
         }
     }
 
