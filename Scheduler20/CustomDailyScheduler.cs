@@ -92,7 +92,7 @@ namespace WindowsFormsApplication1
             customCmdViewControl1.Refresh();
         }
 
-        public void SetLinkListOfAllCmdB(ListOfAllMyMusicPlayerCmdClass aListOfAllCmd)
+        public void SetLinkListOfAllCmd(ListOfAllMyMusicPlayerCmdClass aListOfAllCmd)
         {
             LinkListOfAllCmd = aListOfAllCmd;
             customCmdViewControl1.SetCmdFormat(aListOfAllCmd);
@@ -253,7 +253,7 @@ namespace WindowsFormsApplication1
                 dayView1.ThirdPeriodCycle = dayView1.MainPeriodeCycle / 10;
                 dayView1.Refresh();
                 if (InternalSelectedEvent != null)
-                    ShowCenterEventX(InternalSelectedEvent);
+                    ShowCenterEvent(InternalSelectedEvent);
                 else
                     ListPanel.AutoScrollPosition = new Point(0, PourTestPos * 2 - ListPanel.Height / 2);
                 GetActualScrollPos();
@@ -279,7 +279,7 @@ namespace WindowsFormsApplication1
                 dayView1.ThirdPeriodCycle = dayView1.MainPeriodeCycle / 10;
                 dayView1.Refresh();
                 if (InternalSelectedEvent != null)
-                    ShowCenterEventX(InternalSelectedEvent);
+                    ShowCenterEvent(InternalSelectedEvent);
                 else
                     ListPanel.AutoScrollPosition = new Point(0, PourTestPos / 2 - ListPanel.Height / 2);
                 GetActualScrollPos();
@@ -412,22 +412,22 @@ namespace WindowsFormsApplication1
                             customCmdViewControl1.SetSelectedMyMusicEvent(InternalSelectedEvent);
                             SortEvent();
                             dayView1.Refresh();
-                            ShowCenterEventX(InternalSelectedEvent);
+                            ShowCenterEvent(InternalSelectedEvent);
                         }
                         else
-                            SetLastScrollPosA();
+                            SetLastScrollPos();
                     }
                     else
-                        SetLastScrollPosA();
+                        SetLastScrollPos();
                     aBox.Dispose();
                 }
                 else
-                    SetLastScrollPosA();
+                    SetLastScrollPos();
             }
             else
             {
                 MessageBox.Show(AppText.StringDailyList02, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                SetLastScrollPosA();
+                SetLastScrollPos();
             }
         }
 
@@ -679,20 +679,20 @@ namespace WindowsFormsApplication1
                         }
                         SortEvent();
                         dayView1.Refresh();
-                        ShowCenterEventX(InternalSelectedEvent);
+                        ShowCenterEvent(InternalSelectedEvent);
                     }
                     else
                     {
                         MessageBox.Show(AppText.StringDailyList03, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                        SetLastScrollPosA();
+                        SetLastScrollPos();
                     }
                 }
                 else
-                    SetLastScrollPosA();
+                    SetLastScrollPos();
                 aGenerateEventForm.Dispose();
             }
             else
-                SetLastScrollPosA();
+                SetLastScrollPos();
         }
 
         /// <summary>
@@ -848,12 +848,12 @@ namespace WindowsFormsApplication1
                     DrawMyMusicEventProperties(InternalSelectedEvent);
                     customCmdViewControl1.SetSelectedMyMusicEvent(InternalSelectedEvent);
                     AffectStateOfInterface();
-                    ShowCenterEventX(InternalSelectedEvent);
+                    ShowCenterEvent(InternalSelectedEvent);
                 }
             }
         }
 
-        public void ShowCenterEventX(MyMusicEventClass aEvent)
+        public void ShowCenterEvent(MyMusicEventClass aEvent)
         {
             if (aEvent != null)
             {
@@ -905,7 +905,7 @@ namespace WindowsFormsApplication1
             GetActualScrollPos();
         }
 
-        public void SetLastScrollPosA()
+        public void SetLastScrollPos()
         {
             // Compares raw AutoScrollPosition values, which are both negative, so the scroll is
             // reset only when the panel has actually moved since the last GetActualScrollPos.
@@ -921,7 +921,7 @@ namespace WindowsFormsApplication1
         void GetActualScrollPos()
         {
             // Stores the scroll position so that a cancelled dialog or a failed action can put the
-            // view back where it was via SetLastScrollPosA. Every path that scrolls ListPanel must
+            // view back where it was via SetLastScrollPos. Every path that scrolls ListPanel must
             // call this afterwards, or the stored value goes stale.
             VerticalScrollValue = ListPanel.AutoScrollPosition.Y;
         }

@@ -127,7 +127,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// A year outside MinYear..MaxYear is ignored: no date table could store its dates.
         /// </summary>
-        public void SetYearX(int aYear)
+        public void SetYear(int aYear)
         {
             if ((aYear >= MinYear) && (aYear <= MaxYear))
             {
@@ -140,17 +140,17 @@ namespace WindowsFormsApplication1
         /// </summary>
         public void SelectYear_Click(object sender, EventArgs e)
         {
-            SetYearX((int)((ToolStripItem)sender).Tag);
+            SetYear((int)((ToolStripItem)sender).Tag);
         }
 
         public void toolStripButtonPreviousYear_Click(object sender, EventArgs e)
         {
-            SetYearX(MyStartCalendar.Year - 1);
+            SetYear(MyStartCalendar.Year - 1);
         }
 
         public void toolStripButtonNextYear_Click(object sender, EventArgs e)
         {
-            SetYearX(MyStartCalendar.Year + 1);
+            SetYear(MyStartCalendar.Year + 1);
         }
 
         public void SetShiftAndControl(bool aShift, bool aControl)
@@ -283,7 +283,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        public void DeleteAllDatesOfTypicalDayX(TypicalDayClass aTypicalDay)
+        public void DeleteAllDatesOfTypicalDay(TypicalDayClass aTypicalDay)
         {
             aTypicalDay.ListOfDates.Clear();
         }

@@ -402,7 +402,7 @@ namespace WindowsFormsApplication1
                 SelectedTypicalDay.Events.Clear();
                 if (MyCustomMultiCalendar != null)
                 {
-                    MyCustomMultiCalendar.DeleteAllDatesOfTypicalDayX(SelectedTypicalDay);
+                    MyCustomMultiCalendar.DeleteAllDatesOfTypicalDay(SelectedTypicalDay);
                 }
                 ListOfTypicalDays.Remove(SelectedTypicalDay);
                 AutoSetListZoneSize();

@@ -116,7 +116,7 @@ namespace WindowsFormsApplication1
 
             // The same command list instance is shared with the controls, so it is later cleared
             // and refilled, never replaced.
-            customDailyScheduler1.SetLinkListOfAllCmdB(GlobalListOfAllCmd);
+            customDailyScheduler1.SetLinkListOfAllCmd(GlobalListOfAllCmd);
             customTypicalDayList1.LinkListOfAllCmd = GlobalListOfAllCmd;
             customTypicalDayList1.TypicalDayMax = TM3_Max_TypicalDay;
 
@@ -197,12 +197,12 @@ namespace WindowsFormsApplication1
 
                     if (e.KeyCode == Keys.Left)
                     {
-                        customMultiCalendar1.SetYearX(customMultiCalendar1.StartCalendar.Year - 1);
+                        customMultiCalendar1.SetYear(customMultiCalendar1.StartCalendar.Year - 1);
                     }
 
                     if (e.KeyCode == Keys.Right)
                     {
-                        customMultiCalendar1.SetYearX(customMultiCalendar1.StartCalendar.Year + 1);
+                        customMultiCalendar1.SetYear(customMultiCalendar1.StartCalendar.Year + 1);
                     }
 
                 }
@@ -631,7 +631,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void CreateGlobalProject(string aDeviceDesign)
         {
-            MyProject = CreateANewProjectX();
+            MyProject = CreateANewProject();
             MyProject.SoftVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             ProjectFilePath = "";
             AffectSelectedZoneToInterface(MyProject.ListOfZone[MyProject.ListOfZone.Count - 1]);
@@ -649,7 +649,7 @@ namespace WindowsFormsApplication1
             customMultiCalendar1.LinkedZone = aZone;
         }
 
-        private ClassProject CreateANewProjectX()
+        private ClassProject CreateANewProject()
         {
             // Create new project
             ClassProject MyProject=new ClassProject();
@@ -2308,7 +2308,7 @@ namespace WindowsFormsApplication1
         /// Restores a history step by deep-copying its project, so later edits never alter the
         /// stored step. Only the last zone is rebound to the controls.
         /// </summary>
-        private void UndoRedoStepX(ClassHisto SourceHisto)
+        private void UndoRedoStep(ClassHisto SourceHisto)
         {
                 if (UndoRedoList.IndexOf(SourceHisto) >= 0)
                 {
@@ -2380,7 +2380,7 @@ namespace WindowsFormsApplication1
             if (UndoRedoList.IndexOf(UndoRedoIndex) > 0)
             {
                 UndoRedoIndex = UndoRedoList[UndoRedoList.IndexOf(UndoRedoIndex) - 1];
-                UndoRedoStepX(UndoRedoIndex);
+                UndoRedoStep(UndoRedoIndex);
                 AffectStateOfInterface();
                 customDailyScheduler1.DrawMyMusicEventProperties(customDailyScheduler1.SelectedEvent);
             }
@@ -2391,7 +2391,7 @@ namespace WindowsFormsApplication1
             if (UndoRedoList.IndexOf(UndoRedoIndex) < UndoRedoList.Count - 1)
             {
                 UndoRedoIndex = UndoRedoList[UndoRedoList.IndexOf(UndoRedoIndex) + 1];
-                UndoRedoStepX(UndoRedoIndex);
+                UndoRedoStep(UndoRedoIndex);
                 AffectStateOfInterface();
                 customDailyScheduler1.DrawMyMusicEventProperties(customDailyScheduler1.SelectedEvent);
             }

@@ -349,7 +349,7 @@ namespace WindowsFormsApplication1
             this.UndoRedoIndex = null;
         }
 
-        private void UndoRedoStepX(ClassHisto SourceHisto)
+        private void UndoRedoStep(ClassHisto SourceHisto)
         {
             if (this.UndoRedoList.IndexOf(SourceHisto) >= 0)
             {
@@ -415,7 +415,7 @@ namespace WindowsFormsApplication1
             if (this.UndoRedoList.IndexOf(this.UndoRedoIndex) > 0)
             {
                 this.UndoRedoIndex = this.UndoRedoList[this.UndoRedoList.IndexOf(this.UndoRedoIndex) - 1];
-                this.UndoRedoStepX(this.UndoRedoIndex);
+                this.UndoRedoStep(this.UndoRedoIndex);
                 AffectStateOfInterface();
                 this.customDailyScheduler1.DrawMyMusicEventProperties(this.customDailyScheduler1.SelectedEvent);
             }
@@ -427,7 +427,7 @@ namespace WindowsFormsApplication1
             if (this.UndoRedoList.IndexOf(this.UndoRedoIndex) < this.UndoRedoList.Count - 1)
             {
                 this.UndoRedoIndex = this.UndoRedoList[this.UndoRedoList.IndexOf(this.UndoRedoIndex) + 1];
-                this.UndoRedoStepX(this.UndoRedoIndex);
+                this.UndoRedoStep(this.UndoRedoIndex);
                 AffectStateOfInterface();
                 this.customDailyScheduler1.DrawMyMusicEventProperties(this.customDailyScheduler1.SelectedEvent);
             }

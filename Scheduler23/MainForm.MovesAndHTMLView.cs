@@ -120,7 +120,7 @@ namespace WindowsFormsApplication1 {
                     // DragEventArgs gives screen coordinates, so they are converted to the day
                     // view's client area before being mapped to a minute.
                     int TryToFindAtPos =
-                        customDailyScheduler1.dayView1.ReturnTimeCodeAtXPos(
+                        customDailyScheduler1.dayView1.ReturnTimeCodeAtYPos(
                             customDailyScheduler1.dayView1.PointToClient(new Point(e.X, e.Y)).Y);
 
                     // Minutes run from 0 to 1439 (24 × 60 − 1). A drop above or below the view

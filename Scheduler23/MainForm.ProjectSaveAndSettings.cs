@@ -77,7 +77,7 @@ namespace WindowsFormsApplication1
         {
             //add one zone by default
 
-            MyProject = CreateANewProjectX();
+            MyProject = CreateANewProject();
 
             MyProject.SoftVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             ProjectFilePath = "";
@@ -93,7 +93,7 @@ namespace WindowsFormsApplication1
             customTypicalDayList1.AutoSetListZoneSize();
             customMultiCalendar1.LinkedZone = aZone;
         }
-        private ClassProject CreateANewProjectX()
+        private ClassProject CreateANewProject()
         {
             ClassProject ResultProject = new ClassProject();
             //add one zone

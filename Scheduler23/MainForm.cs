@@ -354,7 +354,7 @@ namespace WindowsFormsApplication1
             //
             // give access to member list of all command 
             //
-            customDailyScheduler1.SetLinkListOfAllCmdB(GlobalListOfAllCmd);
+            customDailyScheduler1.SetLinkListOfAllCmd(GlobalListOfAllCmd);
             customTypicalDayList1.LinkListOfAllCmd = GlobalListOfAllCmd;
             // The typical day limit starts at the TM3 value of 255.
             customTypicalDayList1.TypicalDayMax = TM3_Max_TypicalDay;

@@ -19,7 +19,7 @@ namespace Scheduler20.Tests
             zone.ListOfTypicalDays.Add(rest);
             var cal = new CustomMultiCalendar();
             cal.LinkedZone = zone;
-            cal.SetYearX(2024);
+            cal.SetYear(2024);
             return cal;
         }
 
@@ -203,7 +203,7 @@ namespace Scheduler20.Tests
             cal.toolStripButtonNextYear_Click(null, EventArgs.Empty);
             Assert.Equal(cal.MaxYear, cal.StartCalendar.Year);
 
-            cal.SetYearX(cal.MinYear);
+            cal.SetYear(cal.MinYear);
             Assert.False(cal.toolStripButtonPreviousYear.Enabled);
             cal.toolStripButtonPreviousYear_Click(null, EventArgs.Empty);
             Assert.Equal(2000, cal.StartCalendar.Year);
@@ -214,7 +214,7 @@ namespace Scheduler20.Tests
         {
             TypicalDayClass work, rest;
             var cal = NewCalendar(out work, out rest);
-            cal.SetYearX(2000);
+            cal.SetYear(2000);
             // 1 January 2000 is a Saturday: the last column in English, the sixth in French.
             cal.SetUILanguage(UILanguages.ENGLISH);
             Assert.Equal(6, Month(cal, 1).tableLayoutPanel2.GetColumn(Day(cal, new DateTime(2000, 1, 1))));

@@ -15,7 +15,7 @@ namespace Scheduler20.Tests
             string lRef = "";
             Scheduler_Output_File_Type lType = Scheduler_Output_File_Type.UNKNOWN;
             CustomDailyScheduler lScheduler = new CustomDailyScheduler();
-            lScheduler.SetLinkListOfAllCmdB(DeviceLibraryTests.Load("MusicPlayerT3.xml", ref lRef, ref lType));
+            lScheduler.SetLinkListOfAllCmd(DeviceLibraryTests.Load("MusicPlayerT3.xml", ref lRef, ref lType));
             TypicalDayClass lDay = new TypicalDayClass();
             foreach (int lMinute in aMinutes)
             {
@@ -208,7 +208,7 @@ namespace Scheduler20.Tests
             Assert.Equal(120, lView.MainPeriodeCycle);
             Assert.Equal(60, lView.SecondaryPeriodeCycle);
             Assert.Equal(12, lView.ThirdPeriodCycle);
-            Assert.Equal(720, lView.ReturnTimeCodeAtXPos((int)Math.Ceiling(720 * lView.ZoomedHeight)));
+            Assert.Equal(720, lView.ReturnTimeCodeAtYPos((int)Math.Ceiling(720 * lView.ZoomedHeight)));
             lScheduler.toolStripButton2_Click(null, EventArgs.Empty);
             lScheduler.toolStripButton2_Click(null, EventArgs.Empty);
             Assert.Equal(lStart / 2, lView.ZoomedHeight);

@@ -15,7 +15,7 @@ namespace Scheduler20.Tests
             var zone = new ClassZone();
             cal = new CustomMultiCalendar();
             cal.LinkedZone = zone;
-            cal.SetYearX(2024);
+            cal.SetYear(2024);
             var list = new CustomTypicalDayList();
             list.CustomMultiCalendar = cal;
             list.TypicalDayMax = 255;

@@ -187,8 +187,8 @@ namespace Scheduler23.Tests
             TypicalDayClass lA = Scheduler(lForm).MyTypicalDay;
             MyMusicEventClass lFirst = lA.Events[0];
             // Rows of the day view, as the mouse points at them: one holds the second event.
-            lA.Events[1].MinuteOfTheDay = lView.ReturnTimeCodeAtXPos(300);
-            int lMoveTo = lView.ReturnTimeCodeAtXPos(350), lCopyTo = lView.ReturnTimeCodeAtXPos(150);
+            lA.Events[1].MinuteOfTheDay = lView.ReturnTimeCodeAtYPos(300);
+            int lMoveTo = lView.ReturnTimeCodeAtYPos(350), lCopyTo = lView.ReturnTimeCodeAtYPos(150);
             SelectEvent(lForm, lFirst);
             Application.DoEvents();
             Func<DragDropEffects, int, DragEventArgs> lDrag = (aEffect, aRow) =>
