@@ -20,15 +20,15 @@ namespace WindowsFormsApplication1
         private UInt16 fOption; // champ utilisé pour un usage futur
         private string fComments;
         /// <summary>
-        /// There is a fixed table of 32 slots, and an empty slot is marked by code NO_CMD. The
-        /// loops below use the array's own length, so they still work if GetCommandArray assigns a
-        /// table of another size.
+        /// There is a fixed table of 32 slots, and an empty slot is marked by code
+        /// TypesOfCmdCode.EMPTY_VALUE_BYTE. The loops below use the array's own length, so they
+        /// still work if GetCommandArray assigns a table of another size.
         /// </summary>
         private CommandStruct[] fTabOfCommands = new CommandStruct[32];
         /// <summary>
-        /// This is the last valid minute, 1439, not the number of minutes in a day.
+        /// The last valid minute, 1439.
         /// </summary>
-        private const int MinutesInADay = 23 * 60 + 59;  // 0 .. MinutesInADay car 00:00 est valide
+        private const int LastMinuteOfTheDay = 23 * 60 + 59;  // 0 .. LastMinuteOfTheDay car 00:00 est valide
         public MyMusicEventClass()
         {
             // Cette classe est créée par le programme pour stocker les valeurs d'une ligne de l'interface graphique.
@@ -45,7 +45,7 @@ namespace WindowsFormsApplication1
         #region PROPERTIES
 
         /// <summary>
-        /// The setter does not check the range. Callers must keep the value within 0..MinutesInADay
+        /// The setter does not check the range. Callers must keep the value within 0..LastMinuteOfTheDay
         /// (0..1439) or GetAsTimeCode will throw.
         /// </summary>
         public int MinuteOfTheDay
@@ -121,16 +121,16 @@ namespace WindowsFormsApplication1
              return fTabOfCommands[aIndex];
          }
         /// <summary>
-        /// The command goes into the first slot whose code is NO_CMD. Slots freed by DeleteCmd are
-        /// reused, so array order is not insertion order. Returns false when every slot is in use,
-        /// and the command is then lost.
+        /// The command goes into the first slot whose code is TypesOfCmdCode.EMPTY_VALUE_BYTE. Slots
+        /// freed by DeleteCmd are reused, so array order is not insertion order. Returns false when
+        /// every slot is in use, and the command is then lost.
         /// </summary>
         public bool AddCmd(CommandStruct aCmdStruct)
          {
              bool result = false;
              for (int i = 1; i <= fTabOfCommands.LongLength; i++)
              {
-                 // The test is on the code only. A slot with a NO_CMD code counts as free even if
+                 // The test is on the code only. A slot with that empty code counts as free even if
                  // its value or option are set.
                  if (fTabOfCommands[i-1].code == (byte)TypesOfCmdCode.EMPTY_VALUE_BYTE)
                  {

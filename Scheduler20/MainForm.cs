@@ -32,8 +32,7 @@ namespace WindowsFormsApplication1
         public const string Null_Str = "Null";
         public const string EmptyString = "";
         /// <summary>
-        /// Also used as the 0xFF byte value: fill byte, empty date marker, priority flag and opaque
-        /// alpha.
+        /// Also the empty date marker: a date byte of 255 means no typical day.
         /// </summary>
         private const int TM3_Max_TypicalDay = 255;
         /// <summary>
@@ -652,13 +651,13 @@ namespace WindowsFormsApplication1
         private ClassProject CreateANewProject()
         {
             // Create new project
-            ClassProject MyProject=new ClassProject();
+            ClassProject ResultProject=new ClassProject();
 
             // Create zone
-            MyProject.ListOfZone.Add(new ClassZone());    
+            ResultProject.ListOfZone.Add(new ClassZone());    
 
             
-            return MyProject;
+            return ResultProject;
         }
 
         /// <summary>
@@ -752,7 +751,7 @@ namespace WindowsFormsApplication1
                     // Every byte starts as 0xFF. That value is the "empty" marker: string readers
                     // trim it, the date table treats 255 as "no typical day", and unwritten
                     // two-byte slots read back as 0xFFFF.
-                    Res[PtrOffset-1] = TM3_Max_TypicalDay;
+                    Res[PtrOffset-1] = 0xFF;
                 }
 
 
@@ -837,7 +836,7 @@ namespace WindowsFormsApplication1
                     }
                     // Together with the increment after the count byte, this puts ProjectOffset at
                     // zone start + Zone_DataSize. That is where the typical-day blocks begin and
-                    // where the reader's DateOffset points.
+                    // where the reader's TypicalDayOffset points.
                     ProjectOffset += Zone_DataSize-1;
 
                     // Fill Event List
@@ -863,7 +862,7 @@ namespace WindowsFormsApplication1
 
                         // The option byte is always written as 0xFF. OpenTM3SchedulerFile reads it
                         // back into TypicalDayClass.Option.
-                        Res[CurOffset] = TM3_Max_TypicalDay;
+                        Res[CurOffset] = 0xFF;
                         CurOffset++;
 
                         StockStringAtOffest(ref CurOffset, 64, Tday.Name, ref Res);
@@ -881,15 +880,15 @@ namespace WindowsFormsApplication1
                             // The priority byte is 255 for a prioritary event and 0 otherwise. The
                             // reader checks for exactly 255.
                             if (MyEvent.Prioritary)
-                                Res[BlocOffset] = TM3_Max_TypicalDay;
+                                Res[BlocOffset] = 0xFF;
                             else
                                 Res[BlocOffset] = 0;
                             BlocOffset++;
                             // These two 0xFF bytes occupy the slot that OpenTM3SchedulerFile reads
                             // as the event's two-byte Option.
-                            Res[BlocOffset] = TM3_Max_TypicalDay;
+                            Res[BlocOffset] = 0xFF;
                             BlocOffset ++;
-                            Res[BlocOffset]=TM3_Max_TypicalDay;
+                            Res[BlocOffset]=0xFF;
                             BlocOffset ++;
 
                             foreach (CommandStruct MyCmd in MyEvent.GetCommandArray)
@@ -949,10 +948,9 @@ namespace WindowsFormsApplication1
         {
             uint I = 0;
             char CharToStock;
-            string AstrX = aStr;
-            for (int k = 0; k < AstrX.Length; k++)
+            for (int k = 0; k < aStr.Length; k++)
             {
-                CharToStock = AstrX[k];
+                CharToStock = aStr[k];
                 // Only the low byte of each char is kept, so characters above 255 do not survive a
                 // save.
                 aWriteCharTab[aStartOffset + I] = (byte)CharToStock;
@@ -1613,17 +1611,17 @@ namespace WindowsFormsApplication1
 
                             // Get Creation date from string
                             MyMarker = ReadStringInByteTabAtOffset(ref PtrOffset, 32, ReadTab);
-                            int DayX = 0, MonthX = 0, YearX = 0, HourX = 0, MinX = 0, SecX = 0;
+                            int Day = 0, Month = 0, Year = 0, Hour = 0, Minute = 0, Second = 0;
                             // Slices the DD/MM/YYYY-hh:mm:ss string written by
                             // SaveTM3SchedulerFile. A non-numeric part throws FormatException,
                             // which ReadSchedulerFile turns into a failed load.
-                            DayX = Convert.ToInt32(MyMarker.Substring(0, 2)); ;
-                            MonthX = Convert.ToInt32(MyMarker.Substring(3, 2));
-                            YearX = Convert.ToInt32(MyMarker.Substring(6, 4));
-                            HourX = Convert.ToInt32(MyMarker.Substring(11, 2));
-                            MinX = Convert.ToInt32(MyMarker.Substring(14, 2));
-                            SecX = Convert.ToInt32(MyMarker.Substring(17, 2));
-                            MyProject.CreationDate = new DateTime(YearX, MonthX, DayX, HourX, MinX, SecX);
+                            Day = Convert.ToInt32(MyMarker.Substring(0, 2)); ;
+                            Month = Convert.ToInt32(MyMarker.Substring(3, 2));
+                            Year = Convert.ToInt32(MyMarker.Substring(6, 4));
+                            Hour = Convert.ToInt32(MyMarker.Substring(11, 2));
+                            Minute = Convert.ToInt32(MyMarker.Substring(14, 2));
+                            Second = Convert.ToInt32(MyMarker.Substring(17, 2));
+                            MyProject.CreationDate = new DateTime(Year, Month, Day, Hour, Minute, Second);
 
 
                             MyProject.Client = ReadStringInByteTabAtOffset(ref PtrOffset, 128, ReadTab);
@@ -1678,7 +1676,7 @@ namespace WindowsFormsApplication1
 
                                 // Typical-day blocks begin Zone_DataSize bytes after the zone
                                 // start and are read in sequence, 256 bytes each.
-                                uint DateOffset = ProjectOffesset + Zone_DataSize;
+                                uint TypicalDayOffset = ProjectOffesset + Zone_DataSize;
                                 UInt16 HowManyEvent = 0;
 
                                 for (int j = 1; j <= NbreOfTypicalDayAvailable; j++)
@@ -1691,31 +1689,31 @@ namespace WindowsFormsApplication1
                                         MyZone.ListOfTypicalDays[MyProject.ListOfZone[MyProject.ListOfZone.Count - 1].ListOfTypicalDays.Count - 1];
 
                                     // Read Number of event in this typical day
-                                    HowManyEvent = ReadUShortAtOffest(ref DateOffset, ReadTab);
+                                    HowManyEvent = ReadUShortAtOffest(ref TypicalDayOffset, ReadTab);
                                     // Each typical day's events are found through its stored
                                     // offset and read at 256-byte strides, so the event fields
                                     // must be read in the exact order they were written.
-                                    uint EventOffset = ReadUIntAtOffest(ref DateOffset, ReadTab);
+                                    uint EventOffset = ReadUIntAtOffest(ref TypicalDayOffset, ReadTab);
 
                                     // RGB Data
-                                    R = ReadTab[DateOffset];
-                                    DateOffset++;
-                                    G = ReadTab[DateOffset];
-                                    DateOffset++;
-                                    B = ReadTab[DateOffset];
-                                    DateOffset++;
+                                    R = ReadTab[TypicalDayOffset];
+                                    TypicalDayOffset++;
+                                    G = ReadTab[TypicalDayOffset];
+                                    TypicalDayOffset++;
+                                    B = ReadTab[TypicalDayOffset];
+                                    TypicalDayOffset++;
 
                                     MyTypicalDay.BackGroundColor = Color.FromArgb(255, R, G, B);
                                     // Keeps the option byte that SaveTM3SchedulerFile writes as
                                     // 0xFF.
-                                    MyTypicalDay.Option = ReadTab[DateOffset];
-                                    DateOffset++;
+                                    MyTypicalDay.Option = ReadTab[TypicalDayOffset];
+                                    TypicalDayOffset++;
 
                                     // Typical Day Name
-                                    MyTypicalDay.Name = ReadStringInByteTabAtOffset(ref DateOffset, 64, ReadTab);
+                                    MyTypicalDay.Name = ReadStringInByteTabAtOffset(ref TypicalDayOffset, 64, ReadTab);
                                     // Typical day comments
                                     MyTypicalDay.Comments = ReadStringInByteTabAtOffset(
-                                        ref DateOffset, 182, ReadTab);
+                                        ref TypicalDayOffset, 182, ReadTab);
 
                                     //***********************************************************************************/
                                     // Typical day's event
@@ -1731,7 +1729,7 @@ namespace WindowsFormsApplication1
 
                                         // Only exactly 255 counts as prioritary; any other byte
                                         // means not prioritary.
-                                        if (ReadTab[EventOffset] == TM3_Max_TypicalDay)
+                                        if (ReadTab[EventOffset] == 0xFF)
                                             MyEvent.Prioritary = true;
                                         else
                                             MyEvent.Prioritary = false;
@@ -2045,18 +2043,18 @@ namespace WindowsFormsApplication1
                 {
                     DeviceXMLdataSet.ReadXml(DeviceXmlReader);
                 }
-                DataTableCollection Myxmlreader = DeviceXMLdataSet.Tables;
+                DataTableCollection DeviceTables = DeviceXMLdataSet.Tables;
                 DeviceFileLib_XMLReader ProcessDeviceLib = new DeviceFileLib_XMLReader();
                 string FileMarker = "";
                 string FileVersion = "";
-                ProcessDeviceLib.LoadXMLFileHeaderData(Myxmlreader, ref FileMarker, ref FileVersion);
+                ProcessDeviceLib.LoadXMLFileHeaderData(DeviceTables, ref FileMarker, ref FileVersion);
                 // Marker and version must match exactly, unlike the IndexOf check on project
                 // files.
                 if (FileMarker == DeviceLibFileMarker)
                 {
                     if (FileVersion == DeviceLibFileVersion)
                     {
-                        ProcessDeviceLib.LoadXMLDeviceHeaderData(Myxmlreader,ref DeviceRef,ref DeviceRev, ref DeviceName, ref OutputFileType);
+                        ProcessDeviceLib.LoadXMLDeviceHeaderData(DeviceTables,ref DeviceRef,ref DeviceRev, ref DeviceName, ref OutputFileType);
                         // The output type fixes both the save format and the typical-day limit of
                         // the list control.
                         switch (OutputFileType)
@@ -2082,13 +2080,13 @@ namespace WindowsFormsApplication1
                         for (I = DeviceRef.Length + 1; I <= DeviceRefLenght; I++) DeviceRef = DeviceRef + Str_Filling_char;
                         for (I = DeviceRev.Length + 1; I <= DeviceRevLenght; I++) DeviceRev = DeviceRev + Str_Filling_char;
 
-                        ProcessDeviceLib.LoadXMLTypcalDayData(Myxmlreader, GlobalListOfAllCmd);
-                        ProcessDeviceLib.LoadXMLEventData(Myxmlreader, GlobalListOfAllCmd);
-                        ProcessDeviceLib.LoadXMLCommandData(Myxmlreader, GlobalListOfAllCmd);
-                        ProcessDeviceLib.LoadXMLDefaultColor(Myxmlreader, GlobalListOfAllCmd);
-                        ProcessDeviceLib.LoadXMLValueData(Myxmlreader, GlobalListOfAllCmd);
-                        ProcessDeviceLib.LoadXMLOptionData(Myxmlreader, GlobalListOfAllCmd);
-                        ProcessDeviceLib.LoadXMLItemData(Myxmlreader, GlobalListOfAllCmd);
+                        ProcessDeviceLib.LoadXMLTypcalDayData(DeviceTables, GlobalListOfAllCmd);
+                        ProcessDeviceLib.LoadXMLEventData(DeviceTables, GlobalListOfAllCmd);
+                        ProcessDeviceLib.LoadXMLCommandData(DeviceTables, GlobalListOfAllCmd);
+                        ProcessDeviceLib.LoadXMLDefaultColor(DeviceTables, GlobalListOfAllCmd);
+                        ProcessDeviceLib.LoadXMLValueData(DeviceTables, GlobalListOfAllCmd);
+                        ProcessDeviceLib.LoadXMLOptionData(DeviceTables, GlobalListOfAllCmd);
+                        ProcessDeviceLib.LoadXMLItemData(DeviceTables, GlobalListOfAllCmd);
                     }
                     else
                     {
@@ -2288,13 +2286,13 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void DeleteHisto(ClassHisto SourceProject)
+        private void DeleteHisto(ClassHisto SourceHisto)
         {
-            if (SourceProject != null)
+            if (SourceHisto != null)
             {
                 // For example, with 5 entries and the current one at index 2, this removes 2
                 // entries starting at index 3.
-                UndoRedoList.RemoveRange(UndoRedoList.IndexOf(SourceProject) + 1, UndoRedoList.Count - (UndoRedoList.IndexOf(SourceProject) + 1));
+                UndoRedoList.RemoveRange(UndoRedoList.IndexOf(SourceHisto) + 1, UndoRedoList.Count - (UndoRedoList.IndexOf(SourceHisto) + 1));
             }
         }
 
@@ -2493,7 +2491,7 @@ namespace WindowsFormsApplication1
                 {
                     // Filling with 0xFF makes every unused two-byte slot read back as 0xFFFF.
                     // OpenTM2SchedulerFile treats 0xFFFF as "no event" or "no typical day".
-                    Res[FillOffset - 1] = TM3_Max_TypicalDay;
+                    Res[FillOffset - 1] = 0xFF;
                 }
 
                 ClassZone MyZone = MyProject.ListOfZone[0];
@@ -2647,61 +2645,61 @@ namespace WindowsFormsApplication1
 
                     // Get Creation date from string
                     string MyMarker = ReadStringInByteTabAtOffset(ref PtrOffset, 32, ReadTab);
-                    int DayX = 0, MonthX = 0, YearX = 0, HourX = 0, MinX = 0, SecX = 0;
+                    int Day = 0, Month = 0, Year = 0, Hour = 0, Minute = 0, Second = 0;
                     // Each date part falls back to the current clock when unreadable, and a
                     // combination that forms no valid date falls back to now. A damaged date
                     // string therefore never fails the load.
                     try
                     {
-                        DayX = Convert.ToInt32(MyMarker.Substring(0, 2));
+                        Day = Convert.ToInt32(MyMarker.Substring(0, 2));
                     }
                     catch
                     {
-                        DayX = DateTime.Now.Day;
+                        Day = DateTime.Now.Day;
                     }
                     try
                     {
-                        MonthX = Convert.ToInt32(MyMarker.Substring(3, 2));
+                        Month = Convert.ToInt32(MyMarker.Substring(3, 2));
                     }
                     catch
                     {
-                        MonthX = DateTime.Now.Month;
+                        Month = DateTime.Now.Month;
                     }
                     try
                     {
-                        YearX = Convert.ToInt32(MyMarker.Substring(6, 4));
+                        Year = Convert.ToInt32(MyMarker.Substring(6, 4));
                     }
                     catch
                     {
-                        YearX = DateTime.Now.Year;
+                        Year = DateTime.Now.Year;
                     }
                     try
                     {
-                        HourX = Convert.ToInt32(MyMarker.Substring(11, 2));
+                        Hour = Convert.ToInt32(MyMarker.Substring(11, 2));
                     }
                     catch
                     {
-                        HourX = DateTime.Now.Hour;
+                        Hour = DateTime.Now.Hour;
                     }
                     try
                     {
-                        MinX = Convert.ToInt32(MyMarker.Substring(14, 2));
+                        Minute = Convert.ToInt32(MyMarker.Substring(14, 2));
                     }
                     catch
                     {
-                        MinX = DateTime.Now.Minute;
+                        Minute = DateTime.Now.Minute;
                     }
                     try
                     {
-                        SecX = Convert.ToInt32(MyMarker.Substring(17, 2));
+                        Second = Convert.ToInt32(MyMarker.Substring(17, 2));
                     }
                     catch
                     {
-                        SecX = DateTime.Now.Second;
+                        Second = DateTime.Now.Second;
                     }
                     try
                     {
-                        MyProject.CreationDate = new DateTime(YearX, MonthX, DayX, HourX, MinX, SecX);
+                        MyProject.CreationDate = new DateTime(Year, Month, Day, Hour, Minute, Second);
                     }
                     catch
                     {
@@ -2733,7 +2731,7 @@ namespace WindowsFormsApplication1
                     ushort CurentNumOfEvent = 0;
                     // Comment records start after all minute tables and all 192-byte blocks. For
                     // example, 2 typical days give 75264 + 2*2880 + 2*192 = 81408.
-                    uint DayOffset = PtrOffset + NbreOfTypicalDayAvailable * 1440u * 2 + NbreOfTypicalDayAvailable * 192u;
+                    uint CommentRecordsOffset = PtrOffset + NbreOfTypicalDayAvailable * 1440u * 2 + NbreOfTypicalDayAvailable * 192u;
 
 
                     for (int j = 1; j <= NbreOfTypicalDayAvailable; j++)
@@ -2750,7 +2748,7 @@ namespace WindowsFormsApplication1
                             ushort Mycmd;
                             Mycmd = ReadInvertUShortAtOffest(ref PtrOffset, ReadTab);
                             // 0xFFFF, the 0xFF fill, marks a minute with no event.
-                            if (Mycmd != TM2_Max_TypicalDay)
+                            if (Mycmd != 0xFFFF)
                             {
                                 MyTypicalDay.Events.Add(new MyMusicEventClass());
                                 MyMusicEventClass MyEvent = MyTypicalDay.Events[MyTypicalDay.Events.Count - 1];
@@ -2781,7 +2779,7 @@ namespace WindowsFormsApplication1
                                 // writer used, accepting it only if its packed command matches.
                                 if (CurentNumOfEvent <= TotalEventCmd)
                                 {
-                                    CommentOffset = (uint)(DayOffset + (CurentNumOfEvent - 1) * 130);
+                                    CommentOffset = (uint)(CommentRecordsOffset + (CurentNumOfEvent - 1) * 130);
                                     CheckCmd = ReadInvertUShortAtOffest(ref CommentOffset, ReadTab);
                                     if (CheckCmd == Mycmd)
                                     {
@@ -2794,10 +2792,10 @@ namespace WindowsFormsApplication1
                                 // comment.
                                 if (CommentLoadOK == false)
                                 {
-                                    CommentOffset = DayOffset;
+                                    CommentOffset = CommentRecordsOffset;
                                     for (int J = 1; J <= TotalEventCmd; J++)
                                     {
-                                        CommentOffset = (uint)(DayOffset + (J - 1) * 130);
+                                        CommentOffset = (uint)(CommentRecordsOffset + (J - 1) * 130);
                                         CheckCmd = ReadInvertUShortAtOffest(ref CommentOffset, ReadTab);
                                         if (CheckCmd == Mycmd)
                                         {
@@ -2820,7 +2818,7 @@ namespace WindowsFormsApplication1
                         G = ReadTab[PtrOffset]; PtrOffset++;
                         B = ReadTab[PtrOffset]; PtrOffset++;
                         // Alpha 255, fully opaque, like the other colours read from files.
-                        MyTypicalDay.BackGroundColor = Color.FromArgb(TM3_Max_TypicalDay, R, G, B);
+                        MyTypicalDay.BackGroundColor = Color.FromArgb(255, R, G, B);
                         // Skip the remaining bytes of the typical day block
                         ReadStringInByteTabAtOffset(ref PtrOffset, 61, ReadTab);
                     }

@@ -215,7 +215,7 @@ namespace WindowsFormsApplication1
 
         private object DeSerialize(string SerializationString)
         {
-            object objectToSerialize = null;
+            object DeserializedObject = null;
             using (MemoryStream memStream = new MemoryStream(Convert.FromBase64String(SerializationString)))
             {
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
@@ -224,13 +224,13 @@ namespace WindowsFormsApplication1
                 formatter.Binder = new ProjectTypesBinder();
                 try
                 {
-                    objectToSerialize = formatter.Deserialize(memStream);
+                    DeserializedObject = formatter.Deserialize(memStream);
                 }
                 catch (System.Runtime.Serialization.SerializationException)
                 {
                 }
             }
-            return objectToSerialize;
+            return DeserializedObject;
         }
 
         /// <summary>
@@ -335,11 +335,11 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void DeleteHisto(ClassHisto SourceProject)
+        private void DeleteHisto(ClassHisto SourceHisto)
         {
-            if (SourceProject != null)
+            if (SourceHisto != null)
             {
-                this.UndoRedoList.RemoveRange(this.UndoRedoList.IndexOf(SourceProject) + 1, this.UndoRedoList.Count - (this.UndoRedoList.IndexOf(SourceProject) + 1));
+                this.UndoRedoList.RemoveRange(this.UndoRedoList.IndexOf(SourceHisto) + 1, this.UndoRedoList.Count - (this.UndoRedoList.IndexOf(SourceHisto) + 1));
             }
         }
 
@@ -525,10 +525,10 @@ namespace WindowsFormsApplication1
                 StockStringAtOffest(ref P32, 128, this.MyProject.Author, ref FileCreationTampon);
 
                 // Convert data format DDMMYYYY-HHMMSS to DD/MM/YYYY-HH:MM:SS
-                string HourTemp = String.Format("{0:D2}/{1:D2}/{2:D4}-{3:D2}:{4:D2}:{5:D2}",
+                string strDate = String.Format("{0:D2}/{1:D2}/{2:D4}-{3:D2}:{4:D2}:{5:D2}",
                     this.MyProject.CreationDate.Day, this.MyProject.CreationDate.Month, this.MyProject.CreationDate.Year,
                     this.MyProject.CreationDate.Hour, this.MyProject.CreationDate.Minute, this.MyProject.CreationDate.Second);
-                StockStringAtOffest(ref P32, 32, HourTemp, ref FileCreationTampon);
+                StockStringAtOffest(ref P32, 32, strDate, ref FileCreationTampon);
 
 
                 StockStringAtOffest(ref P32, 128, this.MyProject.Client, ref FileCreationTampon);
@@ -567,8 +567,8 @@ namespace WindowsFormsApplication1
                     foreach (MyMusicEventClass aEvent in aTD.Events)
                     {
                         EventOffset = P32 + (UInt32)aEvent.MinuteOfTheDay * 2;
-                        UInt16 test1 = (UInt16)(aEvent.GetCommandArray[0].code * 4096 + aEvent.GetCommandArray[0].value);
-                        StockInvertUShortAtOffest(ref EventOffset, test1, ref FileCreationTampon);
+                        UInt16 EventValue = (UInt16)(aEvent.GetCommandArray[0].code * 4096 + aEvent.GetCommandArray[0].value);
+                        StockInvertUShortAtOffest(ref EventOffset, EventValue, ref FileCreationTampon);
                     }
                     P32 += (UInt32)(60 * 24 * 2);
                 }
@@ -593,8 +593,8 @@ namespace WindowsFormsApplication1
                     foreach (MyMusicEventClass bEvents in aTD.Events)
                     {
                         EventOffset = P32;
-                        UInt16 test1 = (UInt16)(bEvents.GetCommandArray[0].code * 4096 + bEvents.GetCommandArray[0].value);
-                        StockInvertUShortAtOffest(ref EventOffset, test1, ref FileCreationTampon);
+                        UInt16 EventValue = (UInt16)(bEvents.GetCommandArray[0].code * 4096 + bEvents.GetCommandArray[0].value);
+                        StockInvertUShortAtOffest(ref EventOffset, EventValue, ref FileCreationTampon);
                         StockStringAtOffest(ref EventOffset, 128, bEvents.Comments, ref FileCreationTampon);
                         P32 += 130;
                     }
@@ -632,14 +632,14 @@ namespace WindowsFormsApplication1
                         this.MyProject.Name = ReadStringInByteTabAtOffset(ref MyPointer, 128, FileOpenningTampon);
                         this.MyProject.Author = ReadStringInByteTabAtOffset(ref MyPointer, 128, FileOpenningTampon);
                         MyTempStr = ReadStringInByteTabAtOffset(ref MyPointer, 32, FileOpenningTampon);
-                        int DDMMYYYY = 0;
+                        int DD = 0;
                         int MMMM = 0;
                         int YYYY = 0;
                         int HH = 0;
                         int MM = 0;
                         int SS = 0;
-                        try { DDMMYYYY = Convert.ToInt32(MyTempStr.Substring(0, 2)); }
-                        catch { DDMMYYYY = DateTime.Now.Day; }
+                        try { DD = Convert.ToInt32(MyTempStr.Substring(0, 2)); }
+                        catch { DD = DateTime.Now.Day; }
                         try { MMMM = Convert.ToInt32(MyTempStr.Substring(3, 2)); }
                         catch { MMMM = DateTime.Now.Month; }
                         try { YYYY = Convert.ToInt32(MyTempStr.Substring(6, 4)); }
@@ -650,7 +650,7 @@ namespace WindowsFormsApplication1
                         catch { MM = DateTime.Now.Minute; }
                         try { SS = Convert.ToInt32(MyTempStr.Substring(17, 2)); }
                         catch { SS = DateTime.Now.Second; }
-                        try { this.MyProject.CreationDate = new DateTime(YYYY, MMMM, DDMMYYYY, HH, MM, SS); }
+                        try { this.MyProject.CreationDate = new DateTime(YYYY, MMMM, DD, HH, MM, SS); }
                         catch { this.MyProject.CreationDate = DateTime.Now; }
                         this.MyProject.Client = ReadStringInByteTabAtOffset(ref MyPointer, 128, FileOpenningTampon);
                         this.MyProject.Comments = ReadStringInByteTabAtOffset(ref MyPointer, 1024, FileOpenningTampon);
@@ -680,15 +680,15 @@ namespace WindowsFormsApplication1
                             for (UInt16 j = 1; j <= MinutesInADay; j++)
                             {
                                 UInt16 MyEvent = this.ReadInvertUShortAtOffest(ref MyPointer, FileOpenningTampon);
-                                if (MyEvent != TM2_Max_TypicalDay)
+                                if (MyEvent != 0xFFFF)
                                 {
                                     aTypicalDay.Events.Add(new MyMusicEventClass());
                                     MyMusicEventClass anEvent = aTypicalDay.Events[aTypicalDay.Events.Count - 1];
                                     anEvent.MinuteOfTheDay = j - 1;
-                                    UInt16 T1 = (UInt16)(MyEvent / 4096);
-                                    UInt16 U1 = (UInt16)(MyEvent - T1 * 4096);
-                                    anEvent.GetCommandArray[0].code = (byte)T1;
-                                    anEvent.GetCommandArray[0].value = U1;
+                                    UInt16 CmdCode = (UInt16)(MyEvent / 4096);
+                                    UInt16 CmdValue = (UInt16)(MyEvent - CmdCode * 4096);
+                                    anEvent.GetCommandArray[0].code = (byte)CmdCode;
+                                    anEvent.GetCommandArray[0].value = CmdValue;
 
                                     if (GlobalListOfAllCmd != null)
                                     {
@@ -739,7 +739,7 @@ namespace WindowsFormsApplication1
                             V = FileOpenningTampon[MyPointer]; MyPointer++;
                             B = FileOpenningTampon[MyPointer]; MyPointer++;
                             aTypicalDay.BackGroundColor = Color.FromArgb(255, R, V, B);
-                            string MyTempStr1 = ReadStringInByteTabAtOffset(ref MyPointer, 61, FileOpenningTampon);
+                            ReadStringInByteTabAtOffset(ref MyPointer, 61, FileOpenningTampon);
                         }
 
                         // Date management

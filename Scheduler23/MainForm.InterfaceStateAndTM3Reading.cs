@@ -585,7 +585,7 @@ namespace WindowsFormsApplication1
                                     lComponentRed = lBinaryFile[lByteIndex++];
                                     lComponentGreen = lBinaryFile[lByteIndex++];
                                     lComponentBlue = lBinaryFile[lByteIndex++];
-                                    lZone.BackGroundColor = Color.FromArgb((int)TM3_Max_TypicalDay,lComponentRed,lComponentGreen,lComponentBlue);
+                                    lZone.BackGroundColor = Color.FromArgb(255,lComponentRed,lComponentGreen,lComponentBlue);
                                     lZone.Name = ReadStringInByteTabAtOffset(ref lByteIndex, 64, lBinaryFile);
                                     lZone.Comments = ReadStringInByteTabAtOffset(ref lByteIndex, 185, lBinaryFile);
 
@@ -604,7 +604,7 @@ namespace WindowsFormsApplication1
                                         lComponentRed = lBinaryFile[lIndex2++];
                                         lComponentGreen = lBinaryFile[lIndex2++];
                                         lComponentBlue = lBinaryFile[lIndex2++];
-                                        lTypicalDay.BackGroundColor = Color.FromArgb((int)TM3_Max_TypicalDay,lComponentRed, lComponentGreen, lComponentBlue);
+                                        lTypicalDay.BackGroundColor = Color.FromArgb(255,lComponentRed, lComponentGreen, lComponentBlue);
                                         lTypicalDay.Option = lBinaryFile[lIndex2++];
                                         lTypicalDay.Name = ReadStringInByteTabAtOffset(ref lIndex2, 64, lBinaryFile);
                                         lTypicalDay.Comments = ReadStringInByteTabAtOffset(ref lIndex2, 182, lBinaryFile);
@@ -616,7 +616,7 @@ namespace WindowsFormsApplication1
                                             MyMusicEventClass lEvent = lTypicalDay.Events[lTypicalDay.Events.Count - 1];
 
                                             lEvent.MinuteOfTheDay = ReadUShortAtOffest(ref lIndexOfEvent, lBinaryFile);
-                                            if (lBinaryFile[lIndexOfEvent] == TM3_Max_TypicalDay)
+                                            if (lBinaryFile[lIndexOfEvent] == 0xFF)
                                             {
                                                 lEvent.Prioritary = true;
                                            }
@@ -633,7 +633,7 @@ namespace WindowsFormsApplication1
                                              lComponentRed = lBinaryFile[lIndexOfEvent++];
                                              lComponentGreen = lBinaryFile[lIndexOfEvent++];
                                              lComponentBlue = lBinaryFile[lIndexOfEvent++];
-                                             lEvent.BackGroundColor = Color.FromArgb((int)TM3_Max_TypicalDay,lComponentRed, lComponentGreen, lComponentBlue);
+                                             lEvent.BackGroundColor = Color.FromArgb(255,lComponentRed, lComponentGreen, lComponentBlue);
                                              lEvent.Comments = ReadStringInByteTabAtOffset(ref lIndexOfEvent, 120, lBinaryFile);
                                         }
                                     }

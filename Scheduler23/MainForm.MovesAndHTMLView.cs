@@ -215,22 +215,22 @@ namespace WindowsFormsApplication1 {
             if (MyProject != null)
                 if (customDailyScheduler1.MyTypicalDay != null) {
                     // Création de la feuille de style
-                    string BasedDir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), CSSTempFileName);
-                    string DestDir = Path.Combine(Path.GetTempPath(), CSSTempFileName);
+                    string CSSModelFilePath = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), CSSTempFileName);
+                    string CSSTempFilePath = Path.Combine(Path.GetTempPath(), CSSTempFileName);
                     // The style sheet is copied next to the generated page in the temp folder,
                     // overwriting the previous copy. If the sheet is absent beside the executable,
                     // this step is skipped and the page is still written.
-                    if (File.Exists(BasedDir))
-                        File.Copy(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), CSSTempFileName), DestDir,
+                    if (File.Exists(CSSModelFilePath))
+                        File.Copy(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), CSSTempFileName), CSSTempFilePath,
                                   true);
 
                     // Création de la vue HTML
                     string FileToWrite = Path.Combine(Path.GetTempPath(), HTMLTempFileName);
-                    string SrceDir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), HTMLModelFileName);
+                    string HTMLModelFilePath = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), HTMLModelFileName);
 
-                    if (File.Exists(SrceDir)) {
+                    if (File.Exists(HTMLModelFilePath)) {
                         using (StreamWriter Output = File.CreateText(FileToWrite))
-                        using (StreamReader File2Read = File.OpenText(SrceDir)) {
+                        using (StreamReader File2Read = File.OpenText(HTMLModelFilePath)) {
                             int i;
                             for (i = 1; i <= 6; i++) Output.WriteLine(File2Read.ReadLine());
                             File2Read.ReadLine(); // Inutile
@@ -272,7 +272,7 @@ namespace WindowsFormsApplication1 {
                                 foreach (CommandStruct cs in CurrentEvent.GetCommandArray) {
                                     // Entries with this code are not listed as commands on the
                                     // page.
-                                    if (cs.code != TM3_Max_TypicalDay) {
+                                    if (cs.code != (byte)TypesOfCmdCode.EMPTY_VALUE_BYTE) {
                                         MyCommand = "";
                                         MyValue = "";
 

@@ -176,12 +176,12 @@ namespace WindowsFormsApplication1
                 }
 
                 Byte[] WriteCharTab = new Byte[SF];
-                // Every byte starts as TM3_Max_TypicalDay, so unused string tails, unused parts of
+                // Every byte starts as 0xFF, so unused string tails, unused parts of
                 // 256-byte records and calendar days with no typical day keep that value in the
                 // file.
                 for (uint i2 = 1; i2 <= WriteCharTab.Length; i2++)
                 {
-                    WriteCharTab[i2 - 1] = TM3_Max_TypicalDay;
+                    WriteCharTab[i2 - 1] = 0xFF;
                 }
                 //Affecter les values en mémoire
                 uint SFStart = 0;
@@ -286,14 +286,14 @@ namespace WindowsFormsApplication1
                         SFStartTmp2++;
                         WriteCharTab[SFStartTmp2] = TD.BackGroundColor.B;
                         SFStartTmp2++;
-                        WriteCharTab[SFStartTmp2] = TM3_Max_TypicalDay;
+                        WriteCharTab[SFStartTmp2] = 0xFF;
                         SFStartTmp2++;
 
                         StockStringAtOffest(ref SFStartTmp2, 64, TD.Name, ref WriteCharTab);
                         StockStringAtOffest(ref SFStartTmp2, 182, TD.Comments, ref WriteCharTab);
 
                         //ajout de chaque commande
-                        uint CmdSize = SFStartCommand;
+                        uint BlocOffset = SFStartCommand;
 
                         // Event record layout: minute of the day (2 bytes), priority byte, two
                         // fill bytes, then 4 bytes per command, RGB colour and 120 bytes of
@@ -302,36 +302,36 @@ namespace WindowsFormsApplication1
                         uint CmdOffset = 0;
                         foreach (MyMusicEventClass ME in TD.Events)
                         {
-                            StockUShortAtOffest(ref CmdSize, (ushort)ME.MinuteOfTheDay, ref WriteCharTab);
-                            // A priority event stores TM3_Max_TypicalDay in this byte. Any other
+                            StockUShortAtOffest(ref BlocOffset, (ushort)ME.MinuteOfTheDay, ref WriteCharTab);
+                            // A priority event stores 0xFF in this byte. Any other
                             // event stores 0.
-                            if (ME.Prioritary) WriteCharTab[CmdSize] = TM3_Max_TypicalDay; else WriteCharTab[CmdSize] = 0;
-                            CmdSize++;
-                            WriteCharTab[CmdSize] = TM3_Max_TypicalDay;
-                            CmdSize++;
-                            WriteCharTab[CmdSize] = TM3_Max_TypicalDay;
-                            CmdSize++;
+                            if (ME.Prioritary) WriteCharTab[BlocOffset] = 0xFF; else WriteCharTab[BlocOffset] = 0;
+                            BlocOffset++;
+                            WriteCharTab[BlocOffset] = 0xFF;
+                            BlocOffset++;
+                            WriteCharTab[BlocOffset] = 0xFF;
+                            BlocOffset++;
                             // Each command is written as code (1 byte), value (2 bytes) and option
                             // (1 byte). The commands have to fit in the 256-byte record together
                             // with the colour and the comments.
                             foreach (CommandStruct cs in ME.GetCommandArray)
                             {
-                                WriteCharTab[CmdSize] = cs.code;
-                                CmdSize++;
-                                StockUShortAtOffest(ref CmdSize, cs.value, ref WriteCharTab);
-                                WriteCharTab[CmdSize] = cs.option;
-                                CmdSize++;
+                                WriteCharTab[BlocOffset] = cs.code;
+                                BlocOffset++;
+                                StockUShortAtOffest(ref BlocOffset, cs.value, ref WriteCharTab);
+                                WriteCharTab[BlocOffset] = cs.option;
+                                BlocOffset++;
                             }
-                            WriteCharTab[CmdSize] = ME.BackGroundColor.R;
-                            CmdSize++;
-                            WriteCharTab[CmdSize] = ME.BackGroundColor.G;
-                            CmdSize++;
-                            WriteCharTab[CmdSize] = ME.BackGroundColor.B;
-                            CmdSize++;
-                            StockStringAtOffest(ref CmdSize, 120, ME.Comments, ref WriteCharTab);
+                            WriteCharTab[BlocOffset] = ME.BackGroundColor.R;
+                            BlocOffset++;
+                            WriteCharTab[BlocOffset] = ME.BackGroundColor.G;
+                            BlocOffset++;
+                            WriteCharTab[BlocOffset] = ME.BackGroundColor.B;
+                            BlocOffset++;
+                            StockStringAtOffest(ref BlocOffset, 120, ME.Comments, ref WriteCharTab);
 
                             CmdOffset = CmdOffset + 256;
-                            CmdSize = SFStartCommand + CmdOffset;
+                            BlocOffset = SFStartCommand + CmdOffset;
                         }
                         SFStartCommand = SFStartCommand + (uint)(TD.Events.Count * 256);
                         SFStartTmp = SFStartTmp + 256;
@@ -356,12 +356,12 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void StockStringAtOffest(ref uint aStartOffset, uint aBreakValue, string aStr, ref byte[] aWriteCharTab)
         {
-            uint AlarmTitleOffsetValue = 0;
+            uint CharIndex = 0;
             foreach (char caractere in aStr)
             {
-                aWriteCharTab[aStartOffset + AlarmTitleOffsetValue] = (byte)caractere;
-                AlarmTitleOffsetValue++;
-                if (AlarmTitleOffsetValue == aBreakValue)
+                aWriteCharTab[aStartOffset + CharIndex] = (byte)caractere;
+                CharIndex++;
+                if (CharIndex == aBreakValue)
                 {
                     break;
                 }
