@@ -232,8 +232,8 @@ namespace WindowsFormsApplication1
                         {
                             // Example: with entry 0 equal to 33 and a width of 258, the first
                             // column is 33 * 258 / 100 = 85.14 px wide.
-                            lGrph.DrawString(extracomm.FormattedCommandString, ListZone.Font, ListTextColorBrush, new RectangleF(lXpos, lRow, (float)(DivisorTable[0] * ListZone.Width / 100), 20), ColumnTextStrFormat);
-                            lXpos += (float)(DivisorTable[0] * ListZone.Width / 100);
+                            lGrph.DrawString(extracomm.FormattedCommandString, ListZone.Font, ListTextColorBrush, new RectangleF(lXpos, lRow, DivisorTable[0] * ListZone.Width / 100, 20), ColumnTextStrFormat);
+                            lXpos += DivisorTable[0] * ListZone.Width / 100;
 
                             // The formatted number is the fallback; a named entry in
                             // ValueStructTab with the same value replaces it. The last match wins.
@@ -242,22 +242,20 @@ namespace WindowsFormsApplication1
                             {
                                 foreach (ParameterStruct valstruct in extracomm.ValueStructTab)
                                 {
-                                    ParameterStruct i = valstruct;
-                                    if (i.value == devicecommand.value)
-                                        aTxt = i.name;
+                                    if (valstruct.value == devicecommand.value)
+                                        aTxt = valstruct.name;
                                 }
                             }
-                            lGrph.DrawString(aTxt, ListZone.Font, ListTextColorBrush, new RectangleF(lXpos, lRow, (float)(DivisorTable[1] * ListZone.Width / 100), 20), ColumnTextStrFormat);
-                            lXpos += (float)(DivisorTable[1] * ListZone.Width / 100);
+                            lGrph.DrawString(aTxt, ListZone.Font, ListTextColorBrush, new RectangleF(lXpos, lRow, DivisorTable[1] * ListZone.Width / 100, 20), ColumnTextStrFormat);
+                            lXpos += DivisorTable[1] * ListZone.Width / 100;
 
                             aTxt = string.Format(extracomm.FormattedOptionString, devicecommand.option);
                             if (extracomm.OptionStructTab != null)
                             {
                                 foreach (ParameterStruct optstruct in extracomm.OptionStructTab)
                                 {
-                                    ParameterStruct i = optstruct;
-                                    if (i.value == devicecommand.option)
-                                        aTxt = i.name;
+                                    if (optstruct.value == devicecommand.option)
+                                        aTxt = optstruct.name;
                                 }
                             }
                             // The last column runs from the current x to the right edge, so it
@@ -277,8 +275,7 @@ namespace WindowsFormsApplication1
                 lXpos = 0;
                 foreach (float lDivisorPartial in DivisorTable)
                 {
-                    float i = lDivisorPartial;
-                    lXpos += (float)(i * ListZone.Width / 100);
+                    lXpos += lDivisorPartial * ListZone.Width / 100;
                     lGrph.DrawLine(LineColorDarkPen, new PointF(lXpos, 0), new PointF(lXpos, ListZone.Height));
                 }
 
@@ -302,17 +299,16 @@ namespace WindowsFormsApplication1
             // the list columns.
             foreach (float lDivisorPartial in DivisorTable)
             {
-                float i = lDivisorPartial;
-                lXpos += (float)(i * ListZone.Width / 100);
+                lXpos += lDivisorPartial * ListZone.Width / 100;
                 lGrph.DrawLine(LineColorLightPen, new PointF(lXpos, 0), new PointF(lXpos, panelTitle.Height));
             }
 
 
             lXpos = 0;
-            lGrph.DrawString(TitleTextTable[0], ListZone.Font, TitleTextColorBrush, new RectangleF(lXpos, 0, (float)(DivisorTable[0] * ListZone.Width / 100), 20), ColumnTextStrFormat);
-            lXpos += (float)(DivisorTable[0] * ListZone.Width / 100);
-            lGrph.DrawString(TitleTextTable[1], ListZone.Font, TitleTextColorBrush, new RectangleF(lXpos, 0, (float)(DivisorTable[1] * ListZone.Width / 100), 20), ColumnTextStrFormat);
-            lXpos += (float)(DivisorTable[1] * ListZone.Width / 100);
+            lGrph.DrawString(TitleTextTable[0], ListZone.Font, TitleTextColorBrush, new RectangleF(lXpos, 0, DivisorTable[0] * ListZone.Width / 100, 20), ColumnTextStrFormat);
+            lXpos += DivisorTable[0] * ListZone.Width / 100;
+            lGrph.DrawString(TitleTextTable[1], ListZone.Font, TitleTextColorBrush, new RectangleF(lXpos, 0, DivisorTable[1] * ListZone.Width / 100, 20), ColumnTextStrFormat);
+            lXpos += DivisorTable[1] * ListZone.Width / 100;
             lGrph.DrawString(TitleTextTable[2], ListZone.Font, TitleTextColorBrush, new RectangleF(lXpos, 0, ListZone.Width - lXpos, 20), ColumnTextStrFormat);
         }
 
@@ -375,8 +371,7 @@ namespace WindowsFormsApplication1
 
                 foreach (CommandStruct devicecommand in LinkedMyMusicEvent.GetCommandArray)
                 {
-                    CommandStruct i = devicecommand;
-                    if (i.code != 255)
+                    if (devicecommand.code != (byte)TypesOfCmdCode.EMPTY_VALUE_BYTE)
                         lHeight++;
                 }
 

@@ -176,10 +176,9 @@ namespace WindowsFormsApplication1
             string TheReturnStr = EmptyString;
             string TempStr = "";
             char LetterChar;
-            string SourceStr = aSourceStr;
-            for (int spos = 0; spos < SourceStr.Length; spos++)
+            for (int spos = 0; spos < aSourceStr.Length; spos++)
             {
-                LetterChar = SourceStr[spos];
+                LetterChar = aSourceStr[spos];
                 TempStr = TheReturnStr + LetterChar + " ...";
                 if (aGraph.MeasureString(TempStr, Font).Width > aLenght || aGraph.MeasureString(TempStr, Font).Height > Font.Height + 2)
                 {
@@ -349,16 +348,14 @@ namespace WindowsFormsApplication1
                 MyMusicEventClass modelEvent = (aModelEvent != null) ? aModelEvent : existingEvent;
                 if (modelEvent != null)
                 {
-                    CommandStruct cmd;
                     newEvent.MinuteOfTheDay = modelEvent.MinuteOfTheDay;
                     newEvent.Prioritary = modelEvent.Prioritary;
                     newEvent.BackGroundColor = modelEvent.BackGroundColor;
                     newEvent.Comments = modelEvent.Comments;
                     newEvent.Option = modelEvent.Option;
                     newEvent.ClearAllCmd();
-                    foreach (CommandStruct cmdx in modelEvent.GetCommandArray)
+                    foreach (CommandStruct cmd in modelEvent.GetCommandArray)
                     {
-                        cmd = cmdx;
                         newEvent.AddCmd(cmd);
                     }
                 }
@@ -402,9 +399,8 @@ namespace WindowsFormsApplication1
                             // LinkedMyMusicEvent.
                             existingEvent.Comments = aBox.textBoxComments.Text;
                             existingEvent.ClearAllCmd();
-                            foreach (CommandStruct cmdx in aBox.LinkedMyMusicEvent.GetCommandArray)
+                            foreach (CommandStruct cmd in aBox.LinkedMyMusicEvent.GetCommandArray)
                             {
-                                CommandStruct cmd = cmdx;
                                 existingEvent.AddCmd(cmd);
                             }
                             InternalSelectedEvent = dayView1.SelectedMyMusicEvent = existingEvent;
@@ -736,10 +732,8 @@ namespace WindowsFormsApplication1
                     MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].BackGroundColor = aMyMusicEvent.BackGroundColor;
                     MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].Comments = aMyMusicEvent.Comments;
                     MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].ClearAllCmd();
-                    CommandStruct cmd;
-                    foreach (CommandStruct cmdx in aMyMusicEvent.GetCommandArray)
+                    foreach (CommandStruct cmd in aMyMusicEvent.GetCommandArray)
                     {
-                        cmd = cmdx;
                         MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].AddCmd(cmd);
                     }
                 }

@@ -23,7 +23,7 @@ namespace WindowsFormsApplication1
             colorDialog1.FullOpen = true;                // Boite déployée d'office
             // CustomColors packs each colour as 0x00BBGGRR, so pure red (R=255, G=0, B=0) becomes
             // 0x0000FF. Slots 0 and 1 show the current colour and the other 14 slots are white.
-            colorDialog1.CustomColors = new int[] { (int)((((buttonCouleur.BackColor.B * 256) + buttonCouleur.BackColor.G) * 256) + buttonCouleur.BackColor.R), 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff };
+            colorDialog1.CustomColors = new int[] { (((buttonCouleur.BackColor.B * 256) + buttonCouleur.BackColor.G) * 256) + buttonCouleur.BackColor.R, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff, 0xffffff };
             // remplissage de la grille des couleurs disponibles dans la boite de dialogue: the
             // property gives a copy of the array, so the array is written back.
             int[] LocalCustomColors = colorDialog1.CustomColors;

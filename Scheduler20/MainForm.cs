@@ -1466,7 +1466,7 @@ namespace WindowsFormsApplication1
             ByteValue.LLSB = aTabOfByte[aStartOffset];  // instead of LSB+1+1
             aStartOffset = aStartOffset + 1;
 
-            Result = (uint)ByteValue.Value;
+            Result = ByteValue.Value;
 
             return Result;
         }
@@ -2526,7 +2526,7 @@ namespace WindowsFormsApplication1
                         TotalCmdForZone++;
                     }
                 }
-                StockInvertUShortAtOffest(ref PtrOffset, (ushort)TotalCmdForZone, ref Res);
+                StockInvertUShortAtOffest(ref PtrOffset, TotalCmdForZone, ref Res);
                 // dates
                 foreach (TypicalDayClass Tday in MyZone.ListOfTypicalDays)
                 {
@@ -2564,8 +2564,8 @@ namespace WindowsFormsApplication1
                         // Packs only the first command: code in the upper 4 bits, value in the
                         // lower 12. For example, code 2 and value 300 give 2*4096 + 300 = 8492.
                         // The split round-trips only while code < 16 and value < 4096.
-                        EventValue = (ushort)(((byte)MyEvent.GetCommandArray[0].code * 4096) + MyEvent.GetCommandArray[0].value);
-                        StockInvertUShortAtOffest(ref EventOffset, (ushort)EventValue, ref Res);
+                        EventValue = (ushort)((MyEvent.GetCommandArray[0].code * 4096) + MyEvent.GetCommandArray[0].value);
+                        StockInvertUShortAtOffest(ref EventOffset, EventValue, ref Res);
                     }
                     // After this loop PtrOffset sits just past the last minute table, where the
                     // 192-byte typical-day blocks begin.
@@ -2579,11 +2579,11 @@ namespace WindowsFormsApplication1
                     // stays 0xFF.
                     uint DayOffset = PtrOffset;
                     StockStringAtOffest(ref DayOffset, 128, Tday.Name, ref Res);
-                    Res[DayOffset] = (byte)Tday.BackGroundColor.R;
+                    Res[DayOffset] = Tday.BackGroundColor.R;
                     DayOffset++;
-                    Res[DayOffset] = (byte)Tday.BackGroundColor.G;
+                    Res[DayOffset] = Tday.BackGroundColor.G;
                     DayOffset++;
-                    Res[DayOffset] = (byte)Tday.BackGroundColor.B;
+                    Res[DayOffset] = Tday.BackGroundColor.B;
                     PtrOffset += 192;
                 }
 
@@ -2597,8 +2597,8 @@ namespace WindowsFormsApplication1
                         // order, which is the order the reader expects first.
                         uint CommentOffset = PtrOffset;
                         ushort EventValue;
-                        EventValue = (ushort)(((byte)MyEvent.GetCommandArray[0].code * 4096) + MyEvent.GetCommandArray[0].value);
-                        StockInvertUShortAtOffest(ref CommentOffset, (ushort)EventValue, ref Res);
+                        EventValue = (ushort)((MyEvent.GetCommandArray[0].code * 4096) + MyEvent.GetCommandArray[0].value);
+                        StockInvertUShortAtOffest(ref CommentOffset, EventValue, ref Res);
 
                         StockStringAtOffest(ref CommentOffset, 128, MyEvent.Comments, ref Res);
                         PtrOffset += 130;

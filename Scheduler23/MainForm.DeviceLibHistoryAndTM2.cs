@@ -495,7 +495,7 @@ namespace WindowsFormsApplication1
                 // Allocate tampon
                 for (int i = 1; i <= this.MyProject.ListOfZone[0].ListOfTypicalDays.Count; i++)      // Events TM2plus
                 {
-                    BinSize += (UInt32)(60 * 24 * 2);
+                    BinSize += MinutesInADay * 2;
 
                 }
                 for (int i = 1; i <= this.MyProject.ListOfZone[0].ListOfTypicalDays.Count; i++)      // typical day sting TM2plus and colors
@@ -506,7 +506,7 @@ namespace WindowsFormsApplication1
                 foreach (TypicalDayClass aTD in this.MyProject.ListOfZone[0].ListOfTypicalDays)
                 {
                     foreach (MyMusicEventClass aEvent in aTD.Events)
-                        BinSize += (UInt32)(128 + 1 + 1); // commentaires events
+                        BinSize += 128 + 1 + 1; // commentaires events
                 }
 
                 byte[] FileCreationTampon = new byte[BinSize];
@@ -570,7 +570,7 @@ namespace WindowsFormsApplication1
                         UInt16 EventValue = (UInt16)(aEvent.GetCommandArray[0].code * 4096 + aEvent.GetCommandArray[0].value);
                         StockInvertUShortAtOffest(ref EventOffset, EventValue, ref FileCreationTampon);
                     }
-                    P32 += (UInt32)(60 * 24 * 2);
+                    P32 += MinutesInADay * 2;
                 }
                 // Configuration des typical day
                 foreach (TypicalDayClass aTD in mybasiczone.ListOfTypicalDays)

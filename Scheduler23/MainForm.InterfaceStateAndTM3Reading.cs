@@ -572,7 +572,7 @@ namespace WindowsFormsApplication1
                                
                                 FreeInternalProjectData(ref MyProject);
                           
-                                lByteIndex = (uint)Project_HeaderSize;
+                                lByteIndex = Project_HeaderSize;
                                 uint lIndex = 4096;
 
                                 for (int i = 1; i <= lNumberOfZone; i++)

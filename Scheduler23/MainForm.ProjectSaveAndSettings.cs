@@ -244,7 +244,7 @@ namespace WindowsFormsApplication1
                         foreach (DateTime dt in TD.ListOfDates)
                         {
                             DateTime oldDate = new DateTime(2000, 1, 1);
-                            TimeSpan ts = (TimeSpan)dt.Subtract(oldDate);
+                            TimeSpan ts = dt.Subtract(oldDate);
                             uint TDIndexOffset = (SFStartTmp + (uint)ts.Days);
 
                             // The stored index is the typical day's position in the zone list, so
