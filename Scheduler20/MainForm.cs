@@ -582,7 +582,7 @@ namespace WindowsFormsApplication1
             DeviceRev = "";
             DeviceName = "";
             OutputFileType = Scheduler_Output_File_Type.UNKNOWN;
-            customTypicalDayList1.TypicalDayMax = 0;
+            customTypicalDayList1.TypicalDayMax = UNKOWN_Max_TypicalDay;
             if (GlobalListOfAllCmd != null)
             {
                 // Reset to the values of "no library loaded" until OpenXMLDeviceLib fills them
@@ -2060,7 +2060,7 @@ namespace WindowsFormsApplication1
                         switch (OutputFileType)
                         {
                             case Scheduler_Output_File_Type.UNKNOWN:
-                                customTypicalDayList1.TypicalDayMax = 0;
+                                customTypicalDayList1.TypicalDayMax = UNKOWN_Max_TypicalDay;
                                 break;
                             case Scheduler_Output_File_Type.TM3:
                                 customTypicalDayList1.TypicalDayMax = TM3_Max_TypicalDay;
@@ -2069,7 +2069,7 @@ namespace WindowsFormsApplication1
                                 customTypicalDayList1.TypicalDayMax = TM2_Max_TypicalDay;
                                 break;
                             default:
-                                customTypicalDayList1.TypicalDayMax = 0;
+                                customTypicalDayList1.TypicalDayMax = UNKOWN_Max_TypicalDay;
                                 break;
                         }
 
@@ -2501,7 +2501,7 @@ namespace WindowsFormsApplication1
                 // Drops the 8-character ref and 8-character rev, so only the device name is
                 // stored. Device must hold at least 16 characters or Substring throws. On opening,
                 // the library is matched on this name alone.
-                string DeviceID = MyProject.Device.Substring(16);
+                string DeviceID = MyProject.Device.Substring(DeviceRefLenght + DeviceRevLenght);
                 StockStringAtOffest(ref PtrOffset, 128, DeviceID, ref Res);
                 StockStringAtOffest(ref PtrOffset, 128, MyProject.Name, ref Res);
                 StockStringAtOffest(ref PtrOffset, 128, MyProject.Author, ref Res);

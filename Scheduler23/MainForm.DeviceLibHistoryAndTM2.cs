@@ -66,7 +66,7 @@ namespace WindowsFormsApplication1
         // Creer un nouveau projet
         private void FullCreateANewProject()
         {
-            SelectDeviceBox dlgSelectDevice = new SelectDeviceBox(DeviceLibFileMarker, "1.00");
+            SelectDeviceBox dlgSelectDevice = new SelectDeviceBox(DeviceLibFileMarker, DeviceLibFileVersion);
             if (dlgSelectDevice.ShowDialog(this) == DialogResult.OK)
             {
                 if (this.OpenXMLDeviceLib(dlgSelectDevice.SelectedPath) == OpenFileError.NO_ERROR)
@@ -109,14 +109,14 @@ namespace WindowsFormsApplication1
                 FileLib_XMLReader.LoadXMLFileHeaderData(this.DeviceXMLdataSet.Tables, ref DataFileFormatRef, ref DataFileFormatValRef);
                 if (DataFileFormatRef == DeviceLibFileMarker)
                 {
-                    if (DataFileFormatValRef == "1.00")
+                    if (DataFileFormatValRef == DeviceLibFileVersion)
                     {
                         // Load header
                         FileLib_XMLReader.LoadXMLDeviceHeaderData(this.DeviceXMLdataSet.Tables, ref this.DeviceRef, ref this.DeviceRev, ref this.DeviceName, ref this.OutputFileType);
                         switch (this.OutputFileType)
                         {
                             case Scheduler_Output_File_Type.UNKNOWN:
-                                customTypicalDayList1.TypicalDayMax = 0;
+                                customTypicalDayList1.TypicalDayMax = UNKOWN_Max_TypicalDay;
                                 break;
                             case Scheduler_Output_File_Type.TM3:
                                 customTypicalDayList1.TypicalDayMax = TM3_Max_TypicalDay;
@@ -125,11 +125,11 @@ namespace WindowsFormsApplication1
                                 customTypicalDayList1.TypicalDayMax = TM2_Max_TypicalDay;
                                 break;
                             default:
-                                customTypicalDayList1.TypicalDayMax = 0;
+                                customTypicalDayList1.TypicalDayMax = UNKOWN_Max_TypicalDay;
                                 break;
                         }
-                        for (int i = this.DeviceRef.Length + 1; i <= 8; i++) this.DeviceRef += "-";
-                        for (int i = this.DeviceRev.Length + 1; i <= 8; i++) this.DeviceRev += "-";
+                        for (int i = this.DeviceRef.Length + 1; i <= DeviceRefLenght; i++) this.DeviceRef += Str_Filling_char;
+                        for (int i = this.DeviceRev.Length + 1; i <= DeviceRevLenght; i++) this.DeviceRev += Str_Filling_char;
 
                         // Load config data
                         FileLib_XMLReader.LoadXMLTypcalDayData(this.DeviceXMLdataSet.Tables, this.GlobalListOfAllCmd);
@@ -471,9 +471,9 @@ namespace WindowsFormsApplication1
             if (LastProjectFilesList.Count > 0)
             {
                 LastProjectFilesList.Remove(aProjectFilePath);
-                if (LastProjectFilesList.Count >= 5)
+                if (LastProjectFilesList.Count >= LastProjectFilesListMax)
                 {
-                    LastProjectFilesList.RemoveAt(4);
+                    LastProjectFilesList.RemoveAt(LastProjectFilesListMax - 1);
                 }
             }
             LastProjectFilesList.Insert(0, aProjectFilePath);
@@ -519,7 +519,7 @@ namespace WindowsFormsApplication1
 
                 UInt32 P32 = 0;
                 StockStringAtOffest(ref P32, 4, MainForm.SchedulerFileMarkerTM2Plus, ref FileCreationTampon);
-                StockStringAtOffest(ref P32, 4, "1.00", ref FileCreationTampon);
+                StockStringAtOffest(ref P32, 4, SchedulerFileVersionTM2Plus, ref FileCreationTampon);
                 StockStringAtOffest(ref P32, 120, this.MyProject.Device, ref FileCreationTampon);
                 StockStringAtOffest(ref P32, 128, this.MyProject.Name, ref FileCreationTampon);
                 StockStringAtOffest(ref P32, 128, this.MyProject.Author, ref FileCreationTampon);
@@ -621,7 +621,7 @@ namespace WindowsFormsApplication1
                         byte V;
                         byte B;
                         string MyTempStr = ReadStringInByteTabAtOffset(ref MyPointer, 8, FileOpenningTampon);
-                        if ((MyTempStr.IndexOf(MainForm.SchedulerFileMarkerTM2Plus) != -1) && (MyTempStr.IndexOf("1.00") != -1))
+                        if ((MyTempStr.IndexOf(MainForm.SchedulerFileMarkerTM2Plus) != -1) && (MyTempStr.IndexOf(SchedulerFileVersionTM2Plus) != -1))
                         {
                             this.MyProject.Device = ReadStringInByteTabAtOffset(ref MyPointer, 120, FileOpenningTampon);
                         }

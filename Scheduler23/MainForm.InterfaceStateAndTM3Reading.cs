@@ -430,7 +430,7 @@ namespace WindowsFormsApplication1
                         string lStringRead = this.ReadStringInByteTabAtOffset(ref lByteIndex, 8, lBinaryFile);
                         if (lStringRead.IndexOf(SchedulerFileMarkerTM3) != -1 )
                         {
-                            if (lStringRead.IndexOf("1.00") != -1)
+                            if (lStringRead.IndexOf(SchedulerFileVersionTM3) != -1)
                             {
                                 // hardware model 
                                 MyProject.Device = ReadStringInByteTabAtOffset(ref lByteIndex,128, lBinaryFile);
@@ -472,7 +472,7 @@ namespace WindowsFormsApplication1
                         string lStringRead = this.ReadStringInByteTabAtOffset(ref lByteIndex, 8, lBinaryFile);
                         if (lStringRead.IndexOf(SchedulerFileMarkerTM2Plus) != -1)
                         {
-                            if (lStringRead.IndexOf("1.00") != -1)
+                            if (lStringRead.IndexOf(SchedulerFileVersionTM2Plus) != -1)
                             {
                                 // hardware model 
                                 MyProject.Device = ReadStringInByteTabAtOffset(ref lByteIndex, 128, lBinaryFile);
@@ -540,7 +540,7 @@ namespace WindowsFormsApplication1
                         string lStringRead = this.ReadStringInByteTabAtOffset(ref lByteIndex, 8, lBinaryFile);
                         if (lStringRead.IndexOf(SchedulerFileMarkerTM3) != -1) 
                         {
-                            if (lStringRead.IndexOf("1.00") != -1)
+                            if (lStringRead.IndexOf(SchedulerFileVersionTM3) != -1)
                             {
                                 MyProject.Device = ReadStringInByteTabAtOffset(ref lByteIndex, 128, lBinaryFile);
                                 MyProject.Name = ReadStringInByteTabAtOffset(ref lByteIndex, 128, lBinaryFile);
@@ -573,7 +573,7 @@ namespace WindowsFormsApplication1
                                 FreeInternalProjectData(ref MyProject);
                           
                                 lByteIndex = Project_HeaderSize;
-                                uint lIndex = 4096;
+                                uint lIndex = Project_HeaderSize + Zone_NbreMax * Zone_HeaderSize;
 
                                 for (int i = 1; i <= lNumberOfZone; i++)
                                 {
@@ -642,7 +642,7 @@ namespace WindowsFormsApplication1
                                     lIndex++;
                                     UInt16 lPeriodFound = 0;
                                    
-                                    for (int iDay = 1; iDay <= 36607; iDay++)
+                                    for (int iDay = 1; iDay <= Zone_DataSize - 1; iDay++)
                                     {
                                         lPeriodFound = lBinaryFile[lIndex];
                                         if (lPeriodFound != TM3_Max_TypicalDay && lPeriodFound<=lNumberOfTypicalDay)
@@ -692,7 +692,7 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                System.Diagnostics.Process.Start("mailto:<support@vendor.example>?subject=" + AppText.StringIDALEmailTechSupportSubject);
+                System.Diagnostics.Process.Start("mailto:<" + IDALEmailTechSupportAdress + ">?subject=" + AppText.StringIDALEmailTechSupportSubject);
             }
             catch
             {

@@ -33,7 +33,7 @@ namespace WindowsFormsApplication1
             DeviceRev = "";
             DeviceName = "";
             OutputFileType = Scheduler_Output_File_Type.UNKNOWN;
-            customTypicalDayList1.TypicalDayMax = 0;
+            customTypicalDayList1.TypicalDayMax = UNKOWN_Max_TypicalDay;
             if (GlobalListOfAllCmd != null)
             {
                 GlobalListOfAllCmd.TypicalDayTitleByte = 0;
@@ -156,7 +156,7 @@ namespace WindowsFormsApplication1
                 // The file size is fixed before writing: a 4096-byte project area, then per zone
                 // Zone_DataSize bytes, plus 256 bytes per typical day and 256 per event. One zone
                 // with 2 typical days and 3 events gives 4096 + Zone_DataSize + 512 + 768.
-                uint SF = 4096;
+                uint SF = Project_HeaderSize + Zone_NbreMax * Zone_HeaderSize;
                 int i, j, k;
                 TypicalDayClass wTypicalDay;
 
@@ -166,11 +166,11 @@ namespace WindowsFormsApplication1
                     SF = SF + Zone_DataSize;
                     for (j = 1; j <= MyProject.ListOfZone[i - 1].ListOfTypicalDays.Count; j++)
                     {
-                        SF = SF + 256;
+                        SF = SF + TypicalDay_DataSize;
                         wTypicalDay = MyProject.ListOfZone[i - 1].ListOfTypicalDays[j - 1];
                         for (k = 1; k <= wTypicalDay.Events.Count; k++)
                         {
-                            SF = SF + 256;
+                            SF = SF + Event_DataSize;
                         }
                     }
                 }
@@ -190,7 +190,7 @@ namespace WindowsFormsApplication1
                 // version. Each field takes its full width even when the text is shorter.
                 StockStringAtOffest(ref SFStart, 4, SchedulerFileMarkerTM3, ref WriteCharTab);
 
-                StockStringAtOffest(ref SFStart, 4, "1.00", ref WriteCharTab);
+                StockStringAtOffest(ref SFStart, 4, SchedulerFileVersionTM3, ref WriteCharTab);
                 StockStringAtOffest(ref SFStart, 128, MyProject.Device, ref WriteCharTab);
                 StockStringAtOffest(ref SFStart, 128, MyProject.Name, ref WriteCharTab);
                 StockStringAtOffest(ref SFStart, 128, MyProject.Author, ref WriteCharTab);
@@ -212,7 +212,7 @@ namespace WindowsFormsApplication1
 
                 // SFStartTmp is the running offset of the current zone's data area, which starts
                 // right after the 4096-byte project area. Each zone header stores this offset.
-                uint SFStartTmp = 4096;
+                uint SFStartTmp = Project_HeaderSize + Zone_NbreMax * Zone_HeaderSize;
 
                 foreach (ClassZone z in MyProject.ListOfZone)
                 {
@@ -262,13 +262,13 @@ namespace WindowsFormsApplication1
                     // Event records for this zone start after all of its 256-byte typical day
                     // records. Each typical day then points to its own run of events inside that
                     // block.
-                    uint SFStartCommand = SFStartTmp + (uint)(z.ListOfTypicalDays.Count * 256);
+                    uint SFStartCommand = SFStartTmp + (uint)(z.ListOfTypicalDays.Count * TypicalDay_DataSize);
 
                     foreach (TypicalDayClass TD in z.ListOfTypicalDays)
                     {
                         // Each typical day record is written from a copy of the offset, so the
-                        // fields inside it do not move SFStartTmp. Line 275 then steps exactly 256
-                        // bytes to the next record.
+                        // fields inside it do not move SFStartTmp. The step at the end of the loop
+                        // then moves exactly 256 bytes to the next record.
                         uint SFStartTmp2 = SFStartTmp;
 
                         // Typical day record layout: event count (2 bytes), offset of its first
@@ -277,7 +277,7 @@ namespace WindowsFormsApplication1
                         StockUShortAtOffest(ref SFStartTmp2, (ushort)TD.Events.Count, ref WriteCharTab);
 
                         // This is the absolute file offset of this day's first event record, taken
-                        // before SFStartCommand moves past this day's events at line 274.
+                        // before SFStartCommand moves past this day's events at the end of the loop.
                         StockUIntAtOffest(ref SFStartTmp2, SFStartCommand, ref WriteCharTab);
 
                         WriteCharTab[SFStartTmp2] = TD.BackGroundColor.R;
@@ -330,18 +330,18 @@ namespace WindowsFormsApplication1
                             BlocOffset++;
                             StockStringAtOffest(ref BlocOffset, 120, ME.Comments, ref WriteCharTab);
 
-                            CmdOffset = CmdOffset + 256;
+                            CmdOffset = CmdOffset + Event_DataSize;
                             BlocOffset = SFStartCommand + CmdOffset;
                         }
-                        SFStartCommand = SFStartCommand + (uint)(TD.Events.Count * 256);
-                        SFStartTmp = SFStartTmp + 256;
+                        SFStartCommand = SFStartCommand + (uint)(TD.Events.Count * Event_DataSize);
+                        SFStartTmp = SFStartTmp + TypicalDay_DataSize;
                     }
                     // The typical day loop has already moved past this zone's data area and typical
                     // day records; this moves past its event records, so the next zone's header
                     // points to the bytes the size loop reserved for that zone.
                     foreach (TypicalDayClass TD in z.ListOfTypicalDays)
                     {
-                        SFStartTmp = SFStartTmp + (uint)(TD.Events.Count * 256);
+                        SFStartTmp = SFStartTmp + (uint)(TD.Events.Count * Event_DataSize);
                     }
                 }
                 File.WriteAllBytes(aFileName, WriteCharTab);
@@ -427,7 +427,7 @@ namespace WindowsFormsApplication1
                 // The first line holds the marker followed by "1.00". OpenConfig rejects the file
                 // if the marker is missing and reports a version error if "1.00" is missing. The
                 // line order here must match the reads in OpenConfig.
-                writer.WriteLine(ConfigFileMarker + "1.00");
+                writer.WriteLine(ConfigFileMarker + FileConfigVersion);
                 writer.WriteLine(ConfigFileIdentify);
                 writer.WriteLine(Assembly.GetExecutingAssembly().GetName().Version.ToString());
                 writer.WriteLine("************");
@@ -446,7 +446,7 @@ namespace WindowsFormsApplication1
                 // Five lines are always written, from the fifth entry down to the first, with
                 // empty lines standing in for missing entries. This keeps the section a fixed
                 // length for OpenConfig.
-                for (int i=5 ; i>0 ; i--)
+                for (int i=LastProjectFilesListMax ; i>0 ; i--)
                 {
                     if (i > LastProjectFilesList.Count) writer.WriteLine("");
                     else writer.WriteLine(LastProjectFilesList[i-1]);
@@ -466,7 +466,7 @@ namespace WindowsFormsApplication1
                     line = reader.ReadLine();
                     if (line.IndexOf(ConfigFileMarker) != -1)
                     {
-                        if (line.IndexOf("1.00") != -1)
+                        if (line.IndexOf(FileConfigVersion) != -1)
                         {
                             // These reads skip the identify line, the version line and the three
                             // language header lines to reach the stored language value.
@@ -485,7 +485,7 @@ namespace WindowsFormsApplication1
                             if (!reader.EndOfStream)
                             {
                                 reader.ReadLine(); reader.ReadLine(); reader.ReadLine();
-                                for (int i=1 ; i<=5 ; i++)
+                                for (int i=1 ; i<=LastProjectFilesListMax ; i++)
                                 {
                                     line = reader.ReadLine();
                                     // Empty lines are the padding written by SaveConfig and are
