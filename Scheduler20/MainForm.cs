@@ -2644,14 +2644,14 @@ namespace WindowsFormsApplication1
 
 
                     // Get Creation date from string
-                    string MyMarker = ReadStringInByteTabAtOffset(ref PtrOffset, 32, ReadTab);
+                    string DateTimeStr = ReadStringInByteTabAtOffset(ref PtrOffset, 32, ReadTab);
                     int Day = 0, Month = 0, Year = 0, Hour = 0, Minute = 0, Second = 0;
                     // Each date part falls back to the current clock when unreadable, and a
                     // combination that forms no valid date falls back to now. A damaged date
                     // string therefore never fails the load.
                     try
                     {
-                        Day = Convert.ToInt32(MyMarker.Substring(0, 2));
+                        Day = Convert.ToInt32(DateTimeStr.Substring(0, 2));
                     }
                     catch
                     {
@@ -2659,7 +2659,7 @@ namespace WindowsFormsApplication1
                     }
                     try
                     {
-                        Month = Convert.ToInt32(MyMarker.Substring(3, 2));
+                        Month = Convert.ToInt32(DateTimeStr.Substring(3, 2));
                     }
                     catch
                     {
@@ -2667,7 +2667,7 @@ namespace WindowsFormsApplication1
                     }
                     try
                     {
-                        Year = Convert.ToInt32(MyMarker.Substring(6, 4));
+                        Year = Convert.ToInt32(DateTimeStr.Substring(6, 4));
                     }
                     catch
                     {
@@ -2675,7 +2675,7 @@ namespace WindowsFormsApplication1
                     }
                     try
                     {
-                        Hour = Convert.ToInt32(MyMarker.Substring(11, 2));
+                        Hour = Convert.ToInt32(DateTimeStr.Substring(11, 2));
                     }
                     catch
                     {
@@ -2683,7 +2683,7 @@ namespace WindowsFormsApplication1
                     }
                     try
                     {
-                        Minute = Convert.ToInt32(MyMarker.Substring(14, 2));
+                        Minute = Convert.ToInt32(DateTimeStr.Substring(14, 2));
                     }
                     catch
                     {
@@ -2691,7 +2691,7 @@ namespace WindowsFormsApplication1
                     }
                     try
                     {
-                        Second = Convert.ToInt32(MyMarker.Substring(17, 2));
+                        Second = Convert.ToInt32(DateTimeStr.Substring(17, 2));
                     }
                     catch
                     {
