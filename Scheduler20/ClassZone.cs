@@ -45,8 +45,8 @@ namespace WindowsFormsApplication1
         #region PROPERTIES
 
         /// <summary>
-        /// The setter does not check the range. Callers must keep the value within 0..LastMinuteOfTheDay
-        /// (0..1439) or GetAsTimeCode will throw.
+        /// The setter does not check the range. Callers must keep the value within
+        /// 0..LastMinuteOfTheDay (0..1439) or GetAsTimeCode will throw.
         /// </summary>
         public int MinuteOfTheDay
         {
